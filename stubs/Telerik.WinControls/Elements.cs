@@ -1,0 +1,256 @@
+// Stand-in for the outside control library's element tree (Telerik.WinControls): plain objects with
+// children, stored properties and bounds. An element's children stand in a row (or a column when
+// Vertical); a root element's children fill the control. Painting: the element's back colour as a
+// box, then its image and text (RadItem), then its children.
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls
+{
+	public class RadElement
+	{
+		readonly Dictionary<RadProperty, object> values = new Dictionary<RadProperty, object>();
+
+		public RadElement()
+		{
+			Children = new RadElementCollection(this);
+		}
+
+		public RadElementCollection Children { get; }
+		public RadElement Parent { get; internal set; }
+		public Rectangle Bounds { get; set; }
+		public string Class { get; set; }
+		public Color BackColor { get; set; }
+		public string AccessibleDescription { get; set; }
+		public string KeyTip { get; set; }
+		public string ToolTipText { get; set; }
+
+		public RadElement GetChildAt(int index)
+		{
+			return Children[index];
+		}
+
+		// The control whose element tree holds this element, or null.
+		internal virtual RadControl Control
+		{
+			get { return Parent == null ? null : Parent.Control; }
+		}
+
+		// Children stand in a column instead of a row.
+		internal bool Vertical { get; set; }
+
+		internal object GetValue(RadProperty property)
+		{
+			object value;
+			return values.TryGetValue(property, out value) ? value : property.DefaultValue;
+		}
+
+		internal void SetValue(RadProperty property, object value)
+		{
+			values[property] = value;
+			OnPropertyChanged(property);
+		}
+
+		internal virtual void OnPropertyChanged(RadProperty property)
+		{
+			Invalidate();
+		}
+
+		internal void Invalidate()
+		{
+			RadControl control = Control;
+			if (control != null)
+				control.Invalidate();
+		}
+
+		internal virtual Size PreferredSize
+		{
+			get
+			{
+				Size size = Size.Empty;
+				foreach (RadElement child in Children)
+				{
+					Size c = child.PreferredSize;
+					size = Vertical ? new Size(System.Math.Max(size.Width, c.Width), size.Height + c.Height)
+						: new Size(size.Width + c.Width, System.Math.Max(size.Height, c.Height));
+				}
+				return size;
+			}
+		}
+
+		internal virtual void Arrange(Rectangle bounds)
+		{
+			Bounds = bounds;
+			int offset = 0;
+			foreach (RadElement child in Children)
+			{
+				Size size = child.PreferredSize;
+				if (Vertical)
+					child.Arrange(new Rectangle(bounds.X, bounds.Y + offset, bounds.Width, size.Height));
+				else
+					child.Arrange(new Rectangle(bounds.X + offset, bounds.Y, size.Width, bounds.Height));
+				offset += Vertical ? size.Height : size.Width;
+			}
+		}
+
+		internal void Paint(Graphics g)
+		{
+			RadControl control = Control;
+			Theme theme = control == null ? null : control.Theme;
+			Color back = theme != null && !BackColor.IsEmpty ? theme.BackColor : BackColor;
+			if (back.A > 0)
+				using (SolidBrush brush = new SolidBrush(back))
+					g.FillRectangle(brush, Bounds);
+			PaintContent(g, control, theme);
+			foreach (RadElement child in Children)
+				child.Paint(g);
+		}
+
+		internal virtual void PaintContent(Graphics g, RadControl control, Theme theme)
+		{
+		}
+
+		// The deepest item whose bounds hold the point.
+		internal RadItem ItemAt(Point point)
+		{
+			for (int i = Children.Count - 1; i >= 0; i--)
+			{
+				RadItem item = Children[i].ItemAt(point);
+				if (item != null)
+					return item;
+			}
+			return this is RadItem && Bounds.Contains(point) ? (RadItem)this : null;
+		}
+	}
+
+	public class RadElementCollection : Collection<RadElement>
+	{
+		readonly RadElement owner;
+
+		internal RadElementCollection(RadElement owner)
+		{
+			this.owner = owner;
+		}
+
+		protected override void InsertItem(int index, RadElement item)
+		{
+			item.Parent = owner;
+			base.InsertItem(index, item);
+			owner.Invalidate();
+		}
+	}
+
+	public class VisualElement : RadElement
+	{
+		public static readonly RadProperty OpacityProperty = new RadProperty("Opacity", 1.0);
+	}
+
+	// An element that shows an image and text and can be clicked.
+	public class RadItem : VisualElement
+	{
+		const int Spacing = 4;
+		string text = "";
+		bool enabled = true;
+
+		public event System.EventHandler Click;
+
+		public string Text
+		{
+			get { return text; }
+			set
+			{
+				text = value ?? "";
+				Invalidate();
+			}
+		}
+
+		public bool Enabled
+		{
+			get { return enabled; }
+			set
+			{
+				enabled = value;
+				Invalidate();
+			}
+		}
+
+		// The image shown before the text; items that hold an image return it.
+		internal virtual Image ContentImage
+		{
+			get { return null; }
+		}
+
+		internal virtual TextFormatFlags TextFlags
+		{
+			get { return TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix; }
+		}
+
+		internal virtual void OnClick(System.EventArgs e)
+		{
+			if (enabled && Click != null)
+				Click(this, e);
+		}
+
+		internal override Size PreferredSize
+		{
+			get
+			{
+				RadControl control = Control;
+				Size size = control == null || text.Length == 0 ? Size.Empty : TextRenderer.MeasureText(text, control.Font);
+				Image image = ContentImage;
+				if (image != null)
+					size = new Size(size.Width + image.Width + Spacing, System.Math.Max(size.Height, image.Height));
+				Size children = base.PreferredSize;
+				return new Size(System.Math.Max(size.Width, children.Width) + 2 * Spacing, System.Math.Max(size.Height, children.Height) + 2 * Spacing);
+			}
+		}
+
+		internal override void PaintContent(Graphics g, RadControl control, Theme theme)
+		{
+			Rectangle area = Rectangle.Inflate(Bounds, -Spacing, -Spacing);
+			Image image = ContentImage;
+			if (image != null)
+			{
+				g.DrawImage(image, area.X, area.Y + (area.Height - image.Height) / 2, image.Width, image.Height);
+				area = new Rectangle(area.X + image.Width + Spacing, area.Y, area.Width - image.Width - Spacing, area.Height);
+			}
+			if (control == null || text.Length == 0)
+				return;
+			Color fore = !enabled || !control.Enabled ? SystemColors.GrayText : theme != null ? theme.ForeColor : control.ForeColor;
+			TextRenderer.DrawText(g, text, control.Font, area, fore, TextFlags);
+		}
+	}
+
+	// The element at the top of a control's tree; its children fill the control.
+	public class RootRadElement : RadElement
+	{
+		public static readonly RadProperty ControlBoundsProperty = new RadProperty("ControlBounds", Rectangle.Empty);
+		readonly RadControl control;
+
+		internal RootRadElement(RadControl control)
+		{
+			this.control = control;
+		}
+
+		internal override RadControl Control
+		{
+			get { return control; }
+		}
+
+		internal override void OnPropertyChanged(RadProperty property)
+		{
+			if (property == ControlBoundsProperty)
+				control.Bounds = (Rectangle)GetValue(property);
+			base.OnPropertyChanged(property);
+		}
+
+		internal override void Arrange(Rectangle bounds)
+		{
+			Bounds = bounds;
+			foreach (RadElement child in Children)
+				child.Arrange(bounds);
+		}
+	}
+}

@@ -1,0 +1,141 @@
+// Stand-in for the outside control library's themes and its two outside tools. A theme is three
+// colours registered by name; a control whose ThemeName names it paints in them. XmlTheme's file
+// format is one element: <XmlTheme ThemeName="Sea" BackColor="#D0E8F8" ForeColor="Navy" BorderColor="#3070A0" />.
+// The theme builder is a form with a PropertyGrid on the chosen control; the control spy is a form
+// with a tree of the open forms' RadControls and their elements.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+namespace Telerik.WinControls
+{
+	public class Theme
+	{
+		static readonly Dictionary<string, Theme> registered = new Dictionary<string, Theme>();
+
+		internal Color BackColor { get; private set; }
+		internal Color ForeColor { get; private set; }
+		internal Color BorderColor { get; private set; }
+
+		public static void Deserialize(XmlTheme theme)
+		{
+			registered[theme.ThemeName] = new Theme
+			{
+				BackColor = ColorTranslator.FromHtml(theme.BackColor),
+				ForeColor = ColorTranslator.FromHtml(theme.ForeColor),
+				BorderColor = ColorTranslator.FromHtml(theme.BorderColor)
+			};
+		}
+
+		internal static Theme Find(string name)
+		{
+			Theme theme;
+			return name != null && registered.TryGetValue(name, out theme) ? theme : null;
+		}
+	}
+
+	public class XmlTheme
+	{
+		[XmlAttribute]
+		public string ThemeName { get; set; }
+		[XmlAttribute]
+		public string BackColor { get; set; }
+		[XmlAttribute]
+		public string ForeColor { get; set; }
+		[XmlAttribute]
+		public string BorderColor { get; set; }
+	}
+}
+
+namespace Telerik.WinControls.Themes.Design
+{
+	public interface IThemeBuilder
+	{
+		void InitializeThemeDesignerForControl(RadControl control);
+		DialogResult ShowDialog();
+	}
+
+	public static class ThemeDesignerService
+	{
+		public static IThemeBuilder CreateDesignerInstance()
+		{
+			return new ThemeBuilderForm();
+		}
+	}
+
+	class ThemeBuilderForm : Form, IThemeBuilder
+	{
+		readonly PropertyGrid grid = new PropertyGrid();
+
+		public ThemeBuilderForm()
+		{
+			Size = new Size(420, 560);
+			grid.Dock = DockStyle.Fill;
+			Controls.Add(grid);
+		}
+
+		public void InitializeThemeDesignerForControl(RadControl control)
+		{
+			Text = "Theme Builder: " + control.Name;
+			grid.SelectedObject = control;
+		}
+	}
+}
+
+namespace Telerik.WinControls.RadControlSpy
+{
+	public class RadControlSpyForm : Form
+	{
+		readonly TreeView tree = new TreeView();
+
+		public RadControlSpyForm()
+		{
+			Text = "Control Spy";
+			Size = new Size(420, 560);
+			tree.Dock = DockStyle.Fill;
+			Controls.Add(tree);
+		}
+
+		// Each time the spy comes to the front it lists the open forms' RadControls afresh.
+		protected override void OnActivated(System.EventArgs e)
+		{
+			base.OnActivated(e);
+			tree.BeginUpdate();
+			tree.Nodes.Clear();
+			foreach (Form form in Application.OpenForms)
+			{
+				if (form == this)
+					continue;
+				TreeNode formNode = tree.Nodes.Add(form.Text + " (" + form.GetType().Name + ")");
+				AddControls(formNode, form);
+				formNode.Expand();
+			}
+			tree.EndUpdate();
+		}
+
+		static void AddControls(TreeNode parent, Control container)
+		{
+			foreach (Control control in container.Controls)
+			{
+				RadControl radControl = control as RadControl;
+				if (radControl == null)
+				{
+					AddControls(parent, control);
+					continue;
+				}
+				TreeNode node = parent.Nodes.Add(control.Name + " (" + control.GetType().Name + ")");
+				AddElement(node, radControl.RootElement);
+				AddControls(node, control);
+			}
+		}
+
+		static void AddElement(TreeNode parent, RadElement element)
+		{
+			RadItem item = element as RadItem;
+			TreeNode node = parent.Nodes.Add(element.GetType().Name + (item != null ? " \"" + item.Text + "\"" : "") + " " + element.Bounds);
+			foreach (RadElement child in element.Children)
+				AddElement(node, child);
+		}
+	}
+}

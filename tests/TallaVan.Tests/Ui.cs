@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// WinForms under Mono keeps one message queue per thread and shared open-form state: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TallaVan.Tests
+{
+	/// <summary>
+	/// Running WinForms in tests: pumping messages and timers, clicking, and answering modal dialogs
+	/// from a WinForms timer on the test's thread (a modal dialog runs its own message loop there).
+	/// </summary>
+	static class Ui
+	{
+		public static void Pump(int milliseconds)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (watch.ElapsedMilliseconds < milliseconds)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
+		/// <summary>Raises the control's Click, as a mouse click does.</summary>
+		public static void Click(Control control)
+		{
+			Clicker.Click(control);
+		}
+
+		/// <summary>The controls of type T under parent, depth first.</summary>
+		public static IEnumerable<T> Find<T>(Control parent) where T : Control
+		{
+			foreach (Control control in parent.Controls)
+			{
+				if (control is T)
+					yield return (T)control;
+				foreach (T inner in Find<T>(control))
+					yield return inner;
+			}
+		}
+
+		/// <summary>
+		/// Calls answer for each open form, every 100 ms, until it returns true. Call it before the
+		/// call that shows a modal dialog.
+		/// </summary>
+		public static void Answer(Func<Form, bool> answer)
+		{
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+				{
+					if (answer(form))
+					{
+						timer.Dispose();
+						return;
+					}
+				}
+			};
+			timer.Start();
+		}
+
+		/// <summary>Picks the file in an open file dialog; false for any other form.</summary>
+		public static bool PickFile(Form form, string path)
+		{
+			ComboBox name = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+			Button open = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+			if (name == null || open == null)
+				return false;
+			name.Text = path;
+			open.PerformClick();
+			return true;
+		}
+
+		/// <summary>The text of a message box (Mono's form keeps it in a field), or null for any other form.</summary>
+		public static string MessageText(Form form)
+		{
+			var field = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			return field == null ? null : (string)field.GetValue(form);
+		}
+
+		class Clicker : Control
+		{
+			public static void Click(Control control)
+			{
+				new Clicker().InvokeOnClick(control, EventArgs.Empty);
+			}
+		}
+	}
+}
