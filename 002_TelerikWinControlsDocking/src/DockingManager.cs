@@ -393,6 +393,7 @@ namespace Telerik.WinControls.Docking
 						f.Close();
 					}
 				}
+				return true;
 			}
 			
 			return false;
@@ -756,17 +757,19 @@ namespace Telerik.WinControls.Docking
             this.SuspendLayout();            
             
             // Index 0 is the primary site and is kept; every other site belongs to a floating
-            // container, which is disposed before the site list is rebuilt from the XML.
-            for (int i = 1; i < dockingSites.Count; i++)
+            // container, which is disposed before the site list is rebuilt from the XML. A disposed
+            // site leaves the list, so the list is walked from its end.
+            for (int i = dockingSites.Count - 1; i >= 1; i--)
             {
                 FloatContainer container = ((DockSite)dockingSites[i]).Parent as FloatContainer;
                 if (container != null)
                     container.Dispose();
             }
 
-            // The list is cleared here and filled again as the deserialized sites and floating
-            // containers register themselves.
+            // The list is cleared here and filled again with the primary site, then as the
+            // deserialized floating containers register themselves.
             DockingSites.Clear();
+            DockingSites.Add(DockingSite);
             IDesignerHost host = null;
             // In the designer the host is needed so panels removed by the loaded layout are
             // destroyed as components and not left in the designer file.
@@ -814,11 +817,13 @@ namespace Telerik.WinControls.Docking
                 DockingSite.RebuildSite();
             }
 
-            // Floating containers restored from the layout are only shown when the parent form is
-            // first shown, because a form cannot show owned windows before it is shown itself.
+            // Floating containers restored from the layout are shown when the parent form is first
+            // shown, because a form cannot show owned windows before it is shown itself; a form
+            // already shown shows them at the end of the load.
             this.parent = this.FindForm();
             if (this.parent != null)
             {
+                this.parent.Shown -= new EventHandler(this.parent_Shown);
                 this.parent.Shown += new EventHandler(this.parent_Shown);
             }
             int fx = 100;
@@ -849,6 +854,8 @@ namespace Telerik.WinControls.Docking
                 fx += 20;
             }
 
+            if (this.parent != null && this.parent.Visible)
+                this.parent_Shown(this.parent, EventArgs.Empty);
             this.ResumeLayout();
         }
 
@@ -858,6 +865,7 @@ namespace Telerik.WinControls.Docking
             {
                 this.loadedFloatings[i].Show();
             }
+            this.loadedFloatings.Clear();
         }
 
         private void GetDockablesFromTree(BinaryNode<LayoutList> node, List<IDockable> dockables)

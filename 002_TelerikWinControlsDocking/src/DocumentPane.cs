@@ -202,12 +202,10 @@ namespace Telerik.WinControls.Docking {
         public override string Text {
 			get { return text; }
 			set {
-				// Looks up the tab on the DocumentPresenterControl; the cast is not checked, so a
-				// presenter of another type ends in a null reference.
+				// Looks up the tab in whichever presenter hosts the pane.
 				text = value;
 				if (this.DefaultPresenter != null) {
-					DocumentPresenterControl control = this.DefaultPresenter as DocumentPresenterControl;
-					DockableTab tab = control.DocumentPresenterElement.GetTabByElement(this);
+					DockableTab tab = this.DockableTab;
 					if (tab != null) {
 						tab.Text = this.text;
 					}
@@ -268,9 +266,9 @@ namespace Telerik.WinControls.Docking {
 
 		public Guid ID {
 			get {
-				// The empty check returns another empty Guid, since new Guid() is Guid.Empty.
+				// An empty ID is replaced by a new unique one.
 				if (guid == Guid.Empty)
-					guid = new Guid();
+					guid = Guid.NewGuid();
 				return guid;
 			}
 			set {

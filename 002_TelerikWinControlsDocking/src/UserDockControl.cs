@@ -287,9 +287,9 @@ namespace Telerik.WinControls.Docking {
 		private Guid guid = Guid.NewGuid();
 		public Guid ID {
 			get {
-				// The empty check returns another empty Guid, since new Guid() is Guid.Empty.
+				// An empty ID is replaced by a new unique one.
 				if (guid == Guid.Empty)
-					guid = new Guid();
+					guid = Guid.NewGuid();
 				return guid;
 			}
 			set {
