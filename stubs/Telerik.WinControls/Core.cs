@@ -1,6 +1,7 @@
 // Stand-in for the outside control library's core (Telerik.WinControls): a RadControl is a plain
 // WinForms control that holds a tree of elements (Elements.cs) and paints it plainly: boxes, images
-// and text in a row or a column, in the colours of the theme its ThemeName names (Themes.cs).
+// and text in a row or a column, in the colours of the registered theme that its ThemeName named when
+// it was set (Themes.cs).
 // Stored properties (RadProperty) are plain values; AnimatedPropertySetting sets the end value after
 // its delay, with no animation engine.
 using System.ComponentModel;
@@ -13,6 +14,7 @@ namespace Telerik.WinControls
 	{
 		readonly RootRadElement rootElement;
 		string themeName;
+		Theme theme;
 
 		public RadControl()
 		{
@@ -26,12 +28,15 @@ namespace Telerik.WinControls
 			get { return rootElement; }
 		}
 
+		// Setting the name applies the theme registered under it now; a theme registered later takes
+		// effect when the name is set again.
 		public string ThemeName
 		{
 			get { return themeName; }
 			set
 			{
 				themeName = value;
+				theme = Theme.Find(value);
 				Invalidate();
 			}
 		}
@@ -40,10 +45,10 @@ namespace Telerik.WinControls
 		public ImageList SmallImageList { get; set; }
 		public bool DisableMouseEvents { get; set; }
 
-		// The registered theme that ThemeName names, or null: the control then paints in its own colours.
+		// The theme applied through ThemeName, or null: the control then paints in its own colours.
 		internal Theme Theme
 		{
-			get { return Theme.Find(themeName); }
+			get { return theme; }
 		}
 
 		public virtual void BeginInit() { }

@@ -1,6 +1,7 @@
 // Stand-in for the outside control library's themes and its two outside tools. A theme is three
-// colours registered by name; a control whose ThemeName names it paints in them. XmlTheme's file
-// format is one element: <XmlTheme ThemeName="Sea" BackColor="#D0E8F8" ForeColor="Navy" BorderColor="#3070A0" />.
+// colours registered by name; a control paints in them once its ThemeName is set to that name.
+// XmlTheme's file format is one element:
+// <XmlTheme ThemeName="Sea" BackColor="#D0E8F8" ForeColor="Navy" BorderColor="#3070A0" />
 // The theme builder is a form with a PropertyGrid on the chosen control; the control spy is a form
 // with a tree of the open forms' RadControls and their elements.
 using System.Collections.Generic;
@@ -97,10 +98,21 @@ namespace Telerik.WinControls.RadControlSpy
 			Controls.Add(tree);
 		}
 
+		protected override void OnLoad(System.EventArgs e)
+		{
+			base.OnLoad(e);
+			ListControls();
+		}
+
 		// Each time the spy comes to the front it lists the open forms' RadControls afresh.
 		protected override void OnActivated(System.EventArgs e)
 		{
 			base.OnActivated(e);
+			ListControls();
+		}
+
+		void ListControls()
+		{
 			tree.BeginUpdate();
 			tree.Nodes.Clear();
 			foreach (Form form in Application.OpenForms)

@@ -96,15 +96,15 @@ namespace TallaVan.Tests
 		}
 
 		[Fact]
-		public void LoadThemeRegistersTheXmlThemeAndItsControlsPaintInItsColours()
+		public void LoadThemeRegistersTheXmlThemeAndTheExampleControlsNamingItTakeItsColours()
 		{
-			string file = Temp(".xml", "<XmlTheme ThemeName='Telerik' BackColor='#FF0000' ForeColor='#FFFFFF' BorderColor='#0000FF' />");
+			string file = Temp(".xml", "<XmlTheme ThemeName='Sea' BackColor='#FF0000' ForeColor='#FFFFFF' BorderColor='#0000FF' />");
 			using (MainForm form = Show(typeof(LoadingNodesForm)))
 			{
-				Ui.Pump(1200);
-				RadButton button = Button(form, "Load Theme");
+				RadButton button = Ui.Find<RadButton>(form.Example).Single();
+				button.ThemeName = "Sea";
 				Ui.Answer(f => Ui.PickFile(f, file));
-				Ui.Click(button);
+				Ui.Click(Button(form, "Load Theme"));
 				using (Bitmap image = new Bitmap(button.Width, button.Height))
 				{
 					button.DrawToBitmap(image, new Rectangle(Point.Empty, button.Size));
