@@ -73,13 +73,11 @@ namespace Telerik.WinControls
 	// A stored property of elements, read and written with RadElement.GetValue/SetValue.
 	public class RadProperty
 	{
-		internal RadProperty(string name, object defaultValue)
+		internal RadProperty(object defaultValue)
 		{
-			Name = name;
 			DefaultValue = defaultValue;
 		}
 
-		internal string Name { get; }
 		internal object DefaultValue { get; }
 	}
 

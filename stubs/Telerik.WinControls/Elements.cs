@@ -144,7 +144,7 @@ namespace Telerik.WinControls
 
 	public class VisualElement : RadElement
 	{
-		public static readonly RadProperty OpacityProperty = new RadProperty("Opacity", 1.0);
+		public static readonly RadProperty OpacityProperty = new RadProperty(1.0);
 	}
 
 	// An element that shows an image and text and can be clicked.
@@ -226,7 +226,7 @@ namespace Telerik.WinControls
 	// The element at the top of a control's tree; its children fill the control.
 	public class RootRadElement : RadElement
 	{
-		public static readonly RadProperty ControlBoundsProperty = new RadProperty("ControlBounds", Rectangle.Empty);
+		public static readonly RadProperty ControlBoundsProperty = new RadProperty(Rectangle.Empty);
 		readonly RadControl control;
 
 		internal RootRadElement(RadControl control)

@@ -124,7 +124,10 @@ namespace TallaVan.Tests
 				{
 					message = Ui.MessageText(f);
 					if (message == null)
-						return Ui.PickFile(f, file) && false;
+					{
+						Ui.PickFile(f, file);
+						return false;
+					}
 					f.Close();
 					return true;
 				});
