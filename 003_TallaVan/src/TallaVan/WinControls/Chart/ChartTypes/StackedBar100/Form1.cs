@@ -84,7 +84,7 @@ namespace TallaVan.WinControls.Chart.ChartTypes.StackedBar100
             series = new ChartSeries();
             series.DataYColumn = "Shoes";
             series.Name = "Shoes";
-            series.Type = Charting.ChartSeriesType.StackedBar100;
+            series.Type = ChartSeriesType.StackedBar100;
             series.Appearance.Border.Color = Color.FromArgb(0, 0, 0);
             series.Appearance.FillStyle.FillType = Telerik.Charting.Styles.FillType.Gradient;
             series.Appearance.FillStyle.FillSettings.GradientMode = Telerik.Charting.Styles.GradientFillStyle.Horizontal;
