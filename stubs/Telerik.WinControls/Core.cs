@@ -15,6 +15,7 @@ namespace Telerik.WinControls
 		readonly RootRadElement rootElement;
 		string themeName;
 		Theme theme;
+		RadItem hovered;
 
 		public RadControl()
 		{
@@ -68,6 +69,60 @@ namespace Telerik.WinControls
 			if (item != null)
 				item.OnClick(e);
 		}
+
+		protected override void OnMouseDoubleClick(MouseEventArgs e)
+		{
+			base.OnMouseDoubleClick(e);
+			RadItem item = rootElement.ItemAt(e.Location);
+			if (item != null)
+				item.OnDoubleClick(e);
+		}
+
+		// The item under the pointer has IsMouseOver set; the one it leaves has it cleared.
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			SetHovered(rootElement.ItemAt(e.Location));
+		}
+
+		protected override void OnMouseLeave(System.EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			SetHovered(null);
+		}
+
+		internal void SetHovered(RadItem item)
+		{
+			if (item == hovered)
+				return;
+			RadItem left = hovered;
+			hovered = item;
+			if (left != null)
+				left.SetValue(RadElement.IsMouseOverProperty, false);
+			if (item != null)
+				item.SetValue(RadElement.IsMouseOverProperty, true);
+		}
+
+		// A click at a point of the control, as the pointer gives it.
+		internal void ClickAt(Point point)
+		{
+			OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0));
+		}
+
+		// The size before the root's child was turned; empty while it never was.
+		internal Size UprightSize { get; private set; }
+
+		// An auto-sized control grows to hold its turned element, and shrinks back when it is upright.
+		internal void FitRotation(float angle)
+		{
+			if (!AutoSize)
+				return;
+			if (UprightSize.IsEmpty)
+				UprightSize = Size;
+			double radians = angle * System.Math.PI / 180, cos = System.Math.Abs(System.Math.Cos(radians)), sin = System.Math.Abs(System.Math.Sin(radians));
+			Size = new Size((int)System.Math.Ceiling(UprightSize.Width * cos + UprightSize.Height * sin - 0.001),
+				(int)System.Math.Ceiling(UprightSize.Width * sin + UprightSize.Height * cos - 0.001));
+		}
 	}
 
 	// A stored property of elements, read and written with RadElement.GetValue/SetValue.
@@ -86,13 +141,17 @@ namespace Telerik.WinControls
 		InQuint
 	}
 
+	// The combo box's editor list counts on these values (Text is 1).
 	public enum DisplayStyle
 	{
+		None,
+		Text,
+		Image,
 		ImageAndText
 	}
 
-	// Sets the property to its end value once ApplyDelay milliseconds have passed (a WinForms timer);
-	// there are no frames in between, and the end value stays.
+	// Sets the property to its end value once ApplyDelay milliseconds have passed (a WinForms timer),
+	// then raises AnimationFinished; there are no frames in between, and the end value stays.
 	public class AnimatedPropertySetting
 	{
 		readonly RadProperty property;
@@ -104,6 +163,13 @@ namespace Telerik.WinControls
 			this.endValue = endValue;
 		}
 
+		public AnimatedPropertySetting(RadProperty property, object endValue, int frames, int interval)
+			: this(property, null, endValue, frames, interval)
+		{
+		}
+
+		public event System.EventHandler AnimationFinished;
+
 		public int ApplyDelay { get; set; }
 		public RadEasingType ApplyEasingType { get; set; }
 		public bool RemoveAfterApply { get; set; }
@@ -113,7 +179,7 @@ namespace Telerik.WinControls
 		{
 			if (ApplyDelay <= 0)
 			{
-				element.SetValue(property, endValue);
+				Finish(element);
 				return;
 			}
 			Timer timer = new Timer();
@@ -121,9 +187,16 @@ namespace Telerik.WinControls
 			timer.Tick += delegate
 			{
 				timer.Dispose();
-				element.SetValue(property, endValue);
+				Finish(element);
 			};
 			timer.Start();
+		}
+
+		void Finish(RadElement element)
+		{
+			element.SetValue(property, endValue);
+			if (AnimationFinished != null)
+				AnimationFinished(this, System.EventArgs.Empty);
 		}
 	}
 }

@@ -5,13 +5,18 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls
 {
 	public class RadElement
 	{
+		public static readonly RadProperty IsMouseOverProperty = new RadProperty(false);
+		public static readonly RadProperty ScaleTransformProperty = new RadProperty(new SizeF(1, 1));
 		readonly Dictionary<RadProperty, object> values = new Dictionary<RadProperty, object>();
+		readonly List<PropertyChangeBehavior> behaviors = new List<PropertyChangeBehavior>();
+		float angleTransform;
 
 		public RadElement()
 		{
@@ -26,6 +31,35 @@ namespace Telerik.WinControls
 		public string AccessibleDescription { get; set; }
 		public string KeyTip { get; set; }
 		public string ToolTipText { get; set; }
+		public Font Font { get; set; }
+		public Padding Padding { get; set; }
+
+		// Painted turned by this many degrees about the element's centre; the value is kept as set.
+		public float AngleTransform
+		{
+			get { return angleTransform; }
+			set
+			{
+				angleTransform = value;
+				RadControl control = Control;
+				if (control != null && Parent == control.RootElement)
+					control.FitRotation(value);
+				Invalidate();
+			}
+		}
+
+		// Painted scaled about the element's centre.
+		public SizeF ScaleTransform
+		{
+			get { return (SizeF)GetValue(ScaleTransformProperty); }
+			set { SetValue(ScaleTransformProperty, value); }
+		}
+
+		// The behaviour hears each change of its property on this element.
+		public void AddBehavior(PropertyChangeBehavior behavior)
+		{
+			behaviors.Add(behavior);
+		}
 
 		public RadElement GetChildAt(int index)
 		{
@@ -49,8 +83,13 @@ namespace Telerik.WinControls
 
 		internal void SetValue(RadProperty property, object value)
 		{
+			object old = GetValue(property);
 			values[property] = value;
 			OnPropertyChanged(property);
+			if (!Equals(old, value))
+				foreach (PropertyChangeBehavior behavior in behaviors.ToArray())
+					if (behavior.Property == property)
+						behavior.OnPropertyChange(this, new RadPropertyChangedEventArgs(value));
 		}
 
 		internal virtual void OnPropertyChanged(RadProperty property)
@@ -97,6 +136,16 @@ namespace Telerik.WinControls
 
 		internal void Paint(Graphics g)
 		{
+			SizeF scale = ScaleTransform;
+			GraphicsState state = null;
+			if (angleTransform != 0 || scale != new SizeF(1, 1))
+			{
+				state = g.Save();
+				g.TranslateTransform(Bounds.X + Bounds.Width / 2f, Bounds.Y + Bounds.Height / 2f);
+				g.RotateTransform(angleTransform);
+				g.ScaleTransform(scale.Width, scale.Height);
+				g.TranslateTransform(-Bounds.X - Bounds.Width / 2f, -Bounds.Y - Bounds.Height / 2f);
+			}
 			RadControl control = Control;
 			Theme theme = control == null ? null : control.Theme;
 			Color back = theme != null && !BackColor.IsEmpty ? theme.BackColor : BackColor;
@@ -106,6 +155,8 @@ namespace Telerik.WinControls
 			PaintContent(g, control, theme);
 			foreach (RadElement child in Children)
 				child.Paint(g);
+			if (state != null)
+				g.Restore(state);
 		}
 
 		internal virtual void PaintContent(Graphics g, RadControl control, Theme theme)
@@ -156,7 +207,9 @@ namespace Telerik.WinControls
 
 		public event System.EventHandler Click;
 
-		public string Text
+		public bool CanFocus { get; set; }
+
+		public virtual string Text
 		{
 			get { return text; }
 			set
@@ -193,12 +246,16 @@ namespace Telerik.WinControls
 				Click(this, e);
 		}
 
+		internal virtual void OnDoubleClick(System.EventArgs e)
+		{
+		}
+
 		internal override Size PreferredSize
 		{
 			get
 			{
 				RadControl control = Control;
-				Size size = control == null || text.Length == 0 ? Size.Empty : TextRenderer.MeasureText(text, control.Font);
+				Size size = control == null || text.Length == 0 ? Size.Empty : TextRenderer.MeasureText(text, Font ?? control.Font);
 				Image image = ContentImage;
 				if (image != null)
 					size = new Size(size.Width + image.Width + Spacing, System.Math.Max(size.Height, image.Height));
@@ -219,7 +276,7 @@ namespace Telerik.WinControls
 			if (control == null || text.Length == 0)
 				return;
 			Color fore = !enabled || !control.Enabled ? SystemColors.GrayText : theme != null ? theme.ForeColor : control.ForeColor;
-			TextRenderer.DrawText(g, text, control.Font, area, fore, TextFlags);
+			TextRenderer.DrawText(g, text, Font ?? control.Font, area, fore, TextFlags);
 		}
 	}
 
@@ -234,6 +291,8 @@ namespace Telerik.WinControls
 			this.control = control;
 		}
 
+		public RadAutoSizeMode AutoSizeMode { get; set; }
+
 		internal override RadControl Control
 		{
 			get { return control; }
@@ -246,11 +305,111 @@ namespace Telerik.WinControls
 			base.OnPropertyChanged(property);
 		}
 
+		// A control grown to hold its turned element keeps the element at its upright size, centred.
 		internal override void Arrange(Rectangle bounds)
 		{
 			Bounds = bounds;
+			Size upright = control.UprightSize;
+			Rectangle inner = upright.IsEmpty ? bounds : new Rectangle(bounds.X + (bounds.Width - upright.Width) / 2,
+				bounds.Y + (bounds.Height - upright.Height) / 2, upright.Width, upright.Height);
 			foreach (RadElement child in Children)
-				child.Arrange(bounds);
+				child.Arrange(inner);
 		}
+	}
+
+	public enum RadAutoSizeMode
+	{
+		WrapAroundChildren
+	}
+
+	public enum ElementVisibility
+	{
+		Visible
+	}
+
+	// Hears the changes of one property of the elements it is added to (RadElement.AddBehavior).
+	public class PropertyChangeBehavior
+	{
+		public PropertyChangeBehavior(RadProperty property)
+		{
+			Property = property;
+		}
+
+		internal RadProperty Property { get; }
+
+		public virtual void OnPropertyChange(RadElement element, RadPropertyChangedEventArgs e)
+		{
+		}
+	}
+
+	public class RadPropertyChangedEventArgs : System.EventArgs
+	{
+		internal RadPropertyChangedEventArgs(object newValue)
+		{
+			NewValue = newValue;
+		}
+
+		public object NewValue { get; }
+	}
+
+	public enum ItemsChangeOperation
+	{
+		Inserted,
+		Removed,
+		Set,
+		Cleared
+	}
+
+	public delegate void ItemChangedDelegate(RadItemCollection changed, RadElement target, ItemsChangeOperation operation);
+
+	// Items in order; ItemsChanged is raised once for each item inserted, removed or replaced.
+	public class RadItemCollection : Collection<RadItem>
+	{
+		public event ItemChangedDelegate ItemsChanged;
+
+		public void AddRange(RadItem[] items)
+		{
+			foreach (RadItem item in items)
+				Add(item);
+		}
+
+		protected override void InsertItem(int index, RadItem item)
+		{
+			base.InsertItem(index, item);
+			OnItemsChanged(item, ItemsChangeOperation.Inserted);
+		}
+
+		protected override void RemoveItem(int index)
+		{
+			RadItem item = this[index];
+			base.RemoveItem(index);
+			OnItemsChanged(item, ItemsChangeOperation.Removed);
+		}
+
+		protected override void SetItem(int index, RadItem item)
+		{
+			base.SetItem(index, item);
+			OnItemsChanged(item, ItemsChangeOperation.Set);
+		}
+
+		protected override void ClearItems()
+		{
+			base.ClearItems();
+			OnItemsChanged(null, ItemsChangeOperation.Cleared);
+		}
+
+		void OnItemsChanged(RadItem item, ItemsChangeOperation operation)
+		{
+			if (ItemsChanged != null)
+				ItemsChanged(this, item, operation);
+		}
+	}
+}
+
+namespace Telerik.WinControls.Primitives
+{
+	// An element that fills its bounds with its back colour.
+	public class FillPrimitive : VisualElement
+	{
 	}
 }

@@ -13,7 +13,7 @@ namespace TallaVan.Tests
 {
 	public class ShellTests
 	{
-		static MainForm Show(Type example)
+		internal static MainForm Show(Type example)
 		{
 			MainForm form = new MainForm(example.Assembly);
 			form.Show();

@@ -33,6 +33,18 @@ namespace TallaVan.Tests
 			Clicker.Click(control);
 		}
 
+		/// <summary>Calls the control's mouse handler (OnMouseMove, OnMouseDown, ...) as the pointer does.</summary>
+		public static void Mouse(Control control, string handler, int x, int y, int clicks = 1)
+		{
+			Raise(control, handler, new MouseEventArgs(MouseButtons.Left, clicks, x, y, 0));
+		}
+
+		/// <summary>Calls one of the control's protected event handlers, such as OnMouseLeave.</summary>
+		public static void Raise(Control control, string handler, EventArgs e)
+		{
+			typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { e });
+		}
+
 		/// <summary>The controls of type T under parent, depth first.</summary>
 		public static IEnumerable<T> Find<T>(Control parent) where T : Control
 		{
