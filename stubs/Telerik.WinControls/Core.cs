@@ -138,7 +138,14 @@ namespace Telerik.WinControls
 
 	public enum RadEasingType
 	{
+		Linear,
+		InQuad,
 		InQuint
+	}
+
+	public enum GradientStyles
+	{
+		Linear
 	}
 
 	// The combo box's editor list counts on these values (Text is 1).

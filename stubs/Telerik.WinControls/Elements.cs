@@ -60,6 +60,8 @@ namespace Telerik.WinControls
 		{
 			behaviors.Add(behavior);
 		}
+		// Stored only: nothing is hidden by it (a popup menu whose root is Hidden still shows its items).
+		public ElementVisibility Visibility { get; set; }
 
 		public RadElement GetChildAt(int index)
 		{
@@ -324,7 +326,8 @@ namespace Telerik.WinControls
 
 	public enum ElementVisibility
 	{
-		Visible
+		Visible,
+		Hidden
 	}
 
 	// Hears the changes of one property of the elements it is added to (RadElement.AddBehavior).
@@ -410,6 +413,14 @@ namespace Telerik.WinControls.Primitives
 {
 	// An element that fills its bounds with its back colour.
 	public class FillPrimitive : VisualElement
+	{
+	}
+}
+
+namespace Telerik.WinControls.Layouts
+{
+	// The examples import this namespace and use none of its types; this keeps the namespace.
+	static class LayoutsNamespace
 	{
 	}
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -39,10 +40,27 @@ namespace TallaVan.Tests
 			Raise(control, handler, new MouseEventArgs(MouseButtons.Left, clicks, x, y, 0));
 		}
 
-		/// <summary>Calls one of the control's protected event handlers, such as OnMouseLeave.</summary>
-		public static void Raise(Control control, string handler, EventArgs e)
+		/// <summary>
+		/// Calls one of target's protected or internal event handlers (OnMouseLeave, OnKeyDown, an
+		/// item's OnClick...) with e, as the event's trigger does.
+		/// </summary>
+		public static void Raise(object target, string handler, EventArgs e)
 		{
-			typeof(Control).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { e });
+			target.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+				new[] { e.GetType() }, null).Invoke(target, new object[] { e });
+		}
+
+		/// <summary>
+		/// Sets the Shift and Control keys as held down (Keys.None: released) in the keyboard state
+		/// that Mono's X11 driver keeps from key events, which Control.ModifierKeys reads.
+		/// </summary>
+		public static void Hold(Keys keys)
+		{
+			object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11")
+				.GetField("Keyboard", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+			byte[] state = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(keyboard);
+			state[(int)Keys.ShiftKey] = (byte)((keys & Keys.Shift) != 0 ? 0x80 : 0);
+			state[(int)Keys.ControlKey] = (byte)((keys & Keys.Control) != 0 ? 0x80 : 0);
 		}
 
 		/// <summary>The controls of type T under parent, depth first.</summary>

@@ -31,7 +31,7 @@ namespace TallaVan.WinControls.RadTreeView.ContextMenus
         private RadMenuItem radMenuItem3;
         private RadMenuItem radMenuItem4;
         private RadMenuItem radMenuItem5;
-        private RadTreeView radTreeView1;
+        private Telerik.WinControls.UI.RadTreeView radTreeView1;
         private Label label3;
         private IContainer components = null;
 
@@ -379,7 +379,7 @@ namespace TallaVan.WinControls.RadTreeView.ContextMenus
             radTreeNode5.ForeColor2 = System.Drawing.Color.Empty;
             radTreeNode5.HostedItem = null;
             radTreeNode5.ImageIndex = 4;
-            radTreeNode5.ImageKey = "5_Outbox.gif";
+            radTreeNode5.ImageKey = "4_Junk_E-mail.gif";
             radTreeNode5.Index = 3;
             radTreeNode5.IsVisible = true;
             radTreeNode5.Label = "Junk e-mail";

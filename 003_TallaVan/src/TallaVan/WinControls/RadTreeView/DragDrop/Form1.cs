@@ -28,8 +28,8 @@ namespace TallaVan.WinControls.RadTreeView.DragDrop
             this.radTreeView1.TreeViewElement.BackColor4 = System.Drawing.Color.White;
             for (int i = 0; i < 100; i++)
             {
-                // Labels run from Node15 (i = 0) to Node114 (i = 99).
-                int k = 15 + i;
+                // Labels run from Node16 (i = 0) to Node115 (i = 99), after the designer's Node15.
+                int k = 16 + i;
                 this.radTreeView1.Nodes.Add(new RadTreeNode("Node" + k.ToString()));
             }
         }

@@ -1,0 +1,113 @@
+// Stand-in for the outside control library's menus (Telerik.WinControls.UI): a RadDropDownMenu is a
+// RadControl whose items stand in a column. Show opens it as a popup at a point of a control; the
+// item under the mouse is marked, and a click on an item raises the item's Click and closes the popup.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Telerik.WinControls.UI
+{
+	public class RadDropDownMenu : RadControl
+	{
+		readonly RadElement column = new RadElement { Vertical = true };
+		ToolStripDropDown popup;
+
+		public RadDropDownMenu()
+		{
+			Items = new RadItemCollection();
+			Items.ItemsChanged += delegate
+			{
+				column.Children.Clear();
+				foreach (RadItem item in Items)
+					column.Children.Add(item);
+			};
+			RootElement.Children.Add(column);
+			BackColor = SystemColors.Menu;
+		}
+
+		public RadItemCollection Items { get; }
+		public bool AnimationEnabled { get; set; }
+		public int AnimationFrames { get; set; }
+		public RadEasingType EasingType { get; set; }
+		public Size Maximum { get; set; }
+		public Size Minimum { get; set; }
+
+		// Raised after a clicked item's own Click, before the popup closes.
+		internal event Action<RadItem> ItemClicked;
+
+		// Opens the menu at location, in the coordinates of control, sized to its items and at least
+		// minimumWidth wide.
+		internal void Show(Control control, Point location, int minimumWidth)
+		{
+			if (popup == null)
+			{
+				popup = new ToolStripDropDown();
+				popup.Padding = Padding.Empty;
+				ToolStripControlHost host = new ToolStripControlHost(this);
+				host.Margin = Padding.Empty;
+				host.Padding = Padding.Empty;
+				popup.Items.Add(host);
+			}
+			// The items show in the font of the control they open from.
+			popup.Font = control.Font;
+			Font = control.Font;
+			Size size = column.PreferredSize;
+			Bounds = new Rectangle(0, 0, Math.Max(size.Width + 16, minimumWidth), size.Height + 2);
+			RootElement.Arrange(new Rectangle(1, 1, Width - 2, Height - 2));
+			Visible = true;
+			SetHovered(null);
+			popup.Show(control, location);
+		}
+
+		protected override void OnMouseClick(MouseEventArgs e)
+		{
+			base.OnMouseClick(e);
+			RadItem item = RootElement.ItemAt(e.Location);
+			if (item == null || item is RadMenuSeparatorItem)
+				return;
+			if (ItemClicked != null)
+				ItemClicked(item);
+			if (popup != null)
+				popup.Close();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+			foreach (RadItem item in Items)
+				if (!(item is RadMenuSeparatorItem) && (bool)item.GetValue(RadElement.IsMouseOverProperty))
+					using (SolidBrush brush = new SolidBrush(Color.FromArgb(60, SystemColors.Highlight)))
+						e.Graphics.FillRectangle(brush, item.Bounds);
+		}
+	}
+
+	public class RadMenuItem : RadItem
+	{
+		public string DescriptionText { get; set; }
+		public bool HasTwoColumnDropDown { get; set; }
+		public bool IsMainMenuItem { get; set; }
+		public TextImageRelation TextImageRelation { get; set; }
+		public Telerik.WinControls.Enumerations.ToggleState ToggleState { get; set; }
+	}
+
+	// A line between groups of items; its text is not shown.
+	public class RadMenuSeparatorItem : RadItem
+	{
+		public bool AutoSize { get; set; }
+		public bool HasTwoColumnDropDown { get; set; }
+		public bool IsMainMenuItem { get; set; }
+		public SizeF PositionOffset { get; set; }
+
+		internal override Size PreferredSize
+		{
+			get { return new Size(0, 7); }
+		}
+
+		internal override void PaintContent(Graphics g, RadControl control, Theme theme)
+		{
+			int y = Bounds.Y + Bounds.Height / 2;
+			g.DrawLine(SystemPens.ControlDark, Bounds.X + 2, y, Bounds.Right - 3, y);
+		}
+	}
+}
