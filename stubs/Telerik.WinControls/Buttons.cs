@@ -45,6 +45,10 @@ namespace Telerik.WinControls.UI
 
 		public StringAlignment StringAlignment { get; set; }
 		public int ImageIndex { get; set; }
+		public ContentAlignment ImageAlignment { get; set; }
+		public ContentAlignment TextAlignment { get; set; }
+		public TextImageRelation TextImageRelation { get; set; }
+		public bool ShowBorder { get; set; }
 
 		internal override Image ContentImage
 		{
@@ -112,6 +116,23 @@ namespace Telerik.WinControls.UI
 		protected override void OnTextChanged(EventArgs e)
 		{
 			checkBoxElement.Text = Text;
+			base.OnTextChanged(e);
+		}
+	}
+
+	// A control that shows its text.
+	public class RadLabel : RadControl
+	{
+		readonly RadItem labelElement = new RadItem();
+
+		public RadLabel()
+		{
+			RootElement.Children.Add(labelElement);
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			labelElement.Text = Text;
 			base.OnTextChanged(e);
 		}
 	}

@@ -30,17 +30,22 @@ namespace Telerik.WinControls
 		}
 
 		// Setting the name applies the theme registered under it now; a theme registered later takes
-		// effect when the name is set again.
+		// effect when the name is set again. ThemeNameChanged is raised when the name differs.
 		public string ThemeName
 		{
 			get { return themeName; }
 			set
 			{
+				bool changed = themeName != value;
 				themeName = value;
 				theme = Theme.Find(value);
 				Invalidate();
+				if (changed && ThemeNameChanged != null)
+					ThemeNameChanged(this, new ThemeNameChangedEventArgs());
 			}
 		}
+
+		public event ThemeNameChangedEventHandler ThemeNameChanged;
 
 		public ImageList ImageList { get; set; }
 		public ImageList SmallImageList { get; set; }

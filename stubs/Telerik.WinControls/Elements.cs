@@ -33,6 +33,11 @@ namespace Telerik.WinControls
 		public string ToolTipText { get; set; }
 		public Font Font { get; set; }
 		public Padding Padding { get; set; }
+		public Padding Margin { get; set; }
+		public Size MinSize { get; set; }
+		public ContentAlignment Alignment { get; set; }
+		// When false, the element keeps the height of the Bounds it was given.
+		public bool AutoSize { get; set; } = true;
 
 		// Painted turned by this many degrees about the element's centre; the value is kept as set.
 		public float AngleTransform
@@ -60,7 +65,8 @@ namespace Telerik.WinControls
 		{
 			behaviors.Add(behavior);
 		}
-		// Stored only: nothing is hidden by it (a popup menu whose root is Hidden still shows its items).
+		// A hidden element is neither painted nor clicked; a root element's is stored only (a popup menu
+		// whose root is Hidden still shows its items).
 		public ElementVisibility Visibility { get; set; }
 
 		public RadElement GetChildAt(int index)
@@ -138,6 +144,8 @@ namespace Telerik.WinControls
 
 		internal void Paint(Graphics g)
 		{
+			if (Visibility != ElementVisibility.Visible && Parent != null)
+				return;
 			SizeF scale = ScaleTransform;
 			GraphicsState state = null;
 			if (angleTransform != 0 || scale != new SizeF(1, 1))
@@ -168,6 +176,8 @@ namespace Telerik.WinControls
 		// The deepest item whose bounds hold the point.
 		internal RadItem ItemAt(Point point)
 		{
+			if (Visibility != ElementVisibility.Visible && Parent != null)
+				return null;
 			for (int i = Children.Count - 1; i >= 0; i--)
 			{
 				RadItem item = Children[i].ItemAt(point);

@@ -36,6 +36,12 @@ namespace Telerik.WinControls
 		}
 	}
 
+	public delegate void ThemeNameChangedEventHandler(object source, ThemeNameChangedEventArgs args);
+
+	public class ThemeNameChangedEventArgs : System.EventArgs
+	{
+	}
+
 	public class XmlTheme
 	{
 		[XmlAttribute]
