@@ -507,20 +507,19 @@ namespace Telerik.WinControls.UI
 				return;
 			Rectangle text = Align(TextSize(Font), textArea, TextAlignment);
 			Color fore = selected ? SystemColors.HighlightText : theme != null ? theme.ForeColor : control.ForeColor;
-			using (SolidBrush brush = new SolidBrush(fore))
-			using (StringFormat format = new StringFormat())
+			System.Drawing.Drawing2D.GraphicsState state = g.Save();
+			if (TextOrientation == Orientation.Vertical)
 			{
-				if (TextOrientation == Orientation.Vertical)
-					format.FormatFlags = StringFormatFlags.DirectionVertical;
-				Font font = Font ?? control.Font;
-				g.DrawString(Text, font, brush, text, format);
-				if (string.IsNullOrEmpty(DescriptionText))
-					return;
-				int line = TextRenderer.MeasureText(Text, font).Height;
-				Rectangle rest = TextOrientation == Orientation.Vertical ? Rectangle.FromLTRB(text.X, text.Y, text.Right - line, text.Bottom)
-					: Rectangle.FromLTRB(text.X, text.Y + line, text.Right, text.Bottom);
-				g.DrawString(DescriptionText, control.Font, brush, rest, format);
+				g.TranslateTransform(text.Right, text.Y);
+				g.RotateTransform(90);
+				text = new Rectangle(0, 0, text.Height, text.Width);
 			}
+			Font font = Font ?? control.Font;
+			int line = TextRenderer.MeasureText(Text, font).Height;
+			TextRenderer.DrawText(g, Text, font, new Rectangle(text.X, text.Y, text.Width, line), fore, TextFormatFlags.NoPrefix);
+			if (!string.IsNullOrEmpty(DescriptionText))
+				TextRenderer.DrawText(g, DescriptionText, control.Font, Rectangle.FromLTRB(text.X, text.Y + line, text.Right, text.Bottom), fore, TextFormatFlags.NoPrefix);
+			g.Restore(state);
 		}
 	}
 
