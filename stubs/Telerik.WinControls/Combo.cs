@@ -218,11 +218,6 @@ namespace Telerik.WinControls.UI
 			get { return Control == null ? null : Control.ImageList; }
 		}
 
-		internal ComboPopup Popup
-		{
-			get { return popup; }
-		}
-
 		Rectangle ArrowBounds
 		{
 			get { return new Rectangle(Bounds.Right - Arrow, Bounds.Y, Arrow, Bounds.Height); }
@@ -662,6 +657,12 @@ namespace Telerik.WinControls.UI
 				return;
 			Application.RemoveMessageFilter(this);
 			List.SetHovered(null);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			Application.RemoveMessageFilter(this);
+			base.Dispose(disposing);
 		}
 
 		public bool PreFilterMessage(ref Message m)
