@@ -128,6 +128,7 @@ namespace TallaVan.Tests
 				Assert.Equal(23, combo.Items.Count);
 				Assert.DoesNotContain(combo.Items, item => item.Text == "2-D Line");
 				Assert.Equal(-1, combo.SelectedIndex);
+				Assert.Null(combo.SelectedItem);
 				Assert.Equal("", combo.Text);
 				Assert.All(Editors(form.Example), text => Assert.Equal("", text));
 				Assert.Equal("Line with Markers", next.Text);
