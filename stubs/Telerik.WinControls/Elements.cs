@@ -434,3 +434,11 @@ namespace Telerik.WinControls.Layouts
 	{
 	}
 }
+
+namespace Telerik.WinControls.UI.Docking
+{
+	// The examples import this namespace and use none of its types; this keeps the namespace.
+	static class DockingNamespace
+	{
+	}
+}

@@ -5,6 +5,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
+using Telerik.WinControls.UI.Docking;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Telerik.QuickStart.WinControls;
