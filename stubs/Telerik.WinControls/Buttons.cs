@@ -45,8 +45,10 @@ namespace Telerik.WinControls.UI
 
 		public StringAlignment StringAlignment { get; set; }
 		public int ImageIndex { get; set; }
+		public Image Image { get; set; }
 		public ContentAlignment ImageAlignment { get; set; }
 		public ContentAlignment TextAlignment { get; set; }
+		public ContentAlignment Alignment { get; set; }
 		public TextImageRelation TextImageRelation { get; set; }
 		public bool ShowBorder { get; set; }
 
@@ -56,6 +58,8 @@ namespace Telerik.WinControls.UI
 			{
 				RadControl control = Control;
 				ImageList images = control == null ? null : control.ImageList;
+				if (Image != null)
+					return Image;
 				return images != null && ImageIndex >= 0 && ImageIndex < images.Images.Count ? images.Images[ImageIndex] : null;
 			}
 		}

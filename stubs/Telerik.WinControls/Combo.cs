@@ -153,6 +153,10 @@ namespace Telerik.WinControls.UI
 		public SizingMode DropDownSizingMode { get; set; }
 		public int DropDownWidth { get; set; }
 		public int DropDownHeight { get; set; }
+		public int ArrowButtonMinWidth { get; set; }
+		public AutoCompleteMode AutoCompleteMode { get; set; }
+		public string FormatString { get; set; }
+		public int MaxLength { get; set; }
 
 		public event EventHandler SelectedIndexChanged;
 

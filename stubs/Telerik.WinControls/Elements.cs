@@ -35,6 +35,7 @@ namespace Telerik.WinControls
 		public Padding Padding { get; set; }
 		public Padding Margin { get; set; }
 		public Size MinSize { get; set; }
+		public Size MaxSize { get; set; }
 		public ContentAlignment Alignment { get; set; }
 		// When false, the element keeps the height of the Bounds it was given.
 		public bool AutoSize { get; set; } = true;

@@ -69,8 +69,18 @@ namespace Mono.WebKit
 			if (uri.IsFile)
 				html = File.ReadAllText(uri.LocalPath);
 			else if (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps)
-				using (WebClient client = new WebClient())
-					html = client.DownloadString(uri);
+			{
+				// A page that cannot be had shows the error instead, as a browser does.
+				try
+				{
+					using (WebClient client = new WebClient())
+						html = client.DownloadString(uri);
+				}
+				catch (WebException e)
+				{
+					html = e.Message;
+				}
+			}
 			document = new Document(this, url);
 			document.Write(html);
 			scroll = 0;
