@@ -90,9 +90,15 @@ namespace Mono.WebKit
 		internal void Changed() => host?.Invalidate();
 
 		// WinForms reloads whenever the control is enabled or disabled (a modal dialog disables its
-		// owner); the page stays as it stands, written content included, and is painted again.
-		void INavigation.Reload() => Changed();
-		void INavigation.Reload(ReloadOption option) => Changed();
+		// owner) and drops its Document until LoadFinished; the page stays as it stands, written
+		// content included, and is painted again.
+		void INavigation.Reload() => ((INavigation)this).Reload(ReloadOption.None);
+		void INavigation.Reload(ReloadOption option)
+		{
+			Changed();
+			if (document != null)
+				LoadFinished?.Invoke(this, new LoadFinishedEventArgs(document.Url));
+		}
 
 		void ScrollBy(int delta)
 		{

@@ -114,6 +114,23 @@ namespace TallaVan.Tests
 		}
 
 		[Fact]
+		public void AfterTheLoadThemeDialogTheNextExampleShowsItsCode()
+		{
+			using (MainForm form = Show(typeof(LoadingNodesForm)))
+			{
+				Ui.Answer(f =>
+				{
+					Button cancel = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Cancel");
+					cancel?.PerformClick();
+					return cancel != null;
+				});
+				Ui.Click(Button(form, "Load Theme"));
+				Select(form, typeof(WinControls.RadTreeView.FirstLook.Form1));
+				Assert.Contains("codeViewerAjaxContainer", Ui.Find<WebBrowser>(form).Single().Document.Body.InnerHtml);
+			}
+		}
+
+		[Fact]
 		public void LoadThemeShowsTheErrorOfAFileThatDoesNotParse()
 		{
 			string file = Temp(".xml", "<NotATheme />");
