@@ -44,6 +44,7 @@ namespace Telerik.WinControls.UI
 		}
 
 		public StringAlignment StringAlignment { get; set; }
+		public DisplayStyle DisplayStyle { get; set; }
 		public int ImageIndex { get; set; }
 		public Image Image { get; set; }
 		public ContentAlignment ImageAlignment { get; set; }

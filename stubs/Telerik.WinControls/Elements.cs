@@ -37,6 +37,7 @@ namespace Telerik.WinControls
 		public Size MinSize { get; set; }
 		public Size MaxSize { get; set; }
 		public ContentAlignment Alignment { get; set; }
+		public ClickMode ClickMode { get; set; }
 		// When false, the element keeps the height of the Bounds it was given.
 		public bool AutoSize { get; set; } = true;
 
@@ -242,6 +243,12 @@ namespace Telerik.WinControls
 			}
 		}
 
+		// The text painted; items that only hold items show none.
+		internal virtual string ShownText
+		{
+			get { return text; }
+		}
+
 		// The image shown before the text; items that hold an image return it.
 		internal virtual Image ContentImage
 		{
@@ -268,6 +275,7 @@ namespace Telerik.WinControls
 			get
 			{
 				RadControl control = Control;
+				string text = ShownText;
 				Size size = control == null || text.Length == 0 ? Size.Empty : TextRenderer.MeasureText(text, Font ?? control.Font);
 				Image image = ContentImage;
 				if (image != null)
@@ -286,6 +294,7 @@ namespace Telerik.WinControls
 				g.DrawImage(image, area.X, area.Y + (area.Height - image.Height) / 2, image.Width, image.Height);
 				area = new Rectangle(area.X + image.Width + Spacing, area.Y, area.Width - image.Width - Spacing, area.Height);
 			}
+			string text = ShownText;
 			if (control == null || text.Length == 0)
 				return;
 			Color fore = !enabled || !control.Enabled ? SystemColors.GrayText : theme != null ? theme.ForeColor : control.ForeColor;
@@ -379,6 +388,22 @@ namespace Telerik.WinControls
 	// Items in order; ItemsChanged is raised once for each item inserted, removed or replaced.
 	public class RadItemCollection : Collection<RadItem>
 	{
+		public RadItemCollection()
+		{
+		}
+
+		// The items also stand as the owner's children, in this order.
+		internal RadItemCollection(RadElement owner)
+		{
+			ItemsChanged += delegate
+			{
+				owner.Children.Clear();
+				foreach (RadItem item in this)
+					owner.Children.Add(item);
+				owner.Invalidate();
+			};
+		}
+
 		public event ItemChangedDelegate ItemsChanged;
 
 		public void AddRange(RadItem[] items)

@@ -1,9 +1,20 @@
 // Stand-in for the outside control library's menus (Telerik.WinControls.UI): a RadDropDownMenu is a
 // RadControl whose items stand in a column. Show opens it as a popup at a point of a control; the
 // item under the mouse is marked, and a click on an item raises the item's Click and closes the popup.
+// A RadMenu is a row of menu items; a click on an enabled menu item that holds items opens them in a
+// drop-down menu below it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+
+namespace Telerik.WinControls
+{
+	public enum ClickMode
+	{
+		Press,
+		Release
+	}
+}
 
 namespace Telerik.WinControls.UI
 {
@@ -82,13 +93,82 @@ namespace Telerik.WinControls.UI
 		}
 	}
 
+	public class RadMenu : RadControl
+	{
+		public RadMenu()
+		{
+			RootElement.Children.Add(MenuElement);
+		}
+
+		public RadMenuElement MenuElement { get; } = new RadMenuElement();
+		public bool AllowMerge { get; set; }
+
+		public RadItemCollection Items
+		{
+			get { return MenuElement.Items; }
+		}
+	}
+
+	// The row of main menu items.
+	public class RadMenuElement : RadElement
+	{
+		public RadMenuElement()
+		{
+			Items = new RadItemCollection(this);
+		}
+
+		public RadItemCollection Items { get; }
+		public bool AllowMerge { get; set; }
+		public RadItem ContextItem { get; set; }
+	}
+
+	public enum RadDirection
+	{
+		Right,
+		Down,
+		Left
+	}
+
 	public class RadMenuItem : RadItem
 	{
+		RadDropDownMenu dropDown;
+
+		public RadItemCollection Items { get; } = new RadItemCollection();
+		public RadItem ParentItem { get; set; }
+		public string AccessibleName { get; set; }
+		public AccessibleRole AccessibleRole { get; set; }
 		public string DescriptionText { get; set; }
 		public bool HasTwoColumnDropDown { get; set; }
 		public bool IsMainMenuItem { get; set; }
+		public int ImageIndex { get; set; }
+		public RadDirection PopupDirection { get; set; }
 		public TextImageRelation TextImageRelation { get; set; }
 		public Telerik.WinControls.Enumerations.ToggleState ToggleState { get; set; }
+
+		// "&File" shows File, the F underlined.
+		internal override TextFormatFlags TextFlags
+		{
+			get { return base.TextFlags & ~TextFormatFlags.NoPrefix; }
+		}
+
+		internal override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+			RadControl control = Control;
+			if (!Enabled || Items.Count == 0 || control == null)
+				return;
+			if (dropDown == null)
+				dropDown = new RadDropDownMenu();
+			dropDown.Items.Clear();
+			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
+			dropDown.Show(control, new Point(Bounds.Left, Bounds.Bottom), 0);
+		}
+
+		public void Dispose()
+		{
+			if (dropDown != null)
+				dropDown.Dispose();
+		}
 	}
 
 	// A line between groups of items; its text is not shown.
@@ -97,6 +177,7 @@ namespace Telerik.WinControls.UI
 		public bool AutoSize { get; set; }
 		public bool HasTwoColumnDropDown { get; set; }
 		public bool IsMainMenuItem { get; set; }
+		public RadDirection PopupDirection { get; set; }
 		public SizeF PositionOffset { get; set; }
 
 		internal override Size PreferredSize

@@ -5,6 +5,7 @@
 // The theme builder is a form with a PropertyGrid on the chosen control; the control spy is a form
 // with a tree of the open forms' RadControls and their elements.
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -40,6 +41,33 @@ namespace Telerik.WinControls
 
 	public class ThemeNameChangedEventArgs : System.EventArgs
 	{
+	}
+
+	public enum ThemeStorageType
+	{
+		Resource
+	}
+
+	// Where a theme's file is kept; stored.
+	public class ThemeSource
+	{
+		public ThemeStorageType StorageType { get; set; }
+		public string ThemeLocation { get; set; }
+	}
+
+	public class ThemeSourceCollection : Collection<ThemeSource>
+	{
+		public void AddRange(ThemeSource[] sources)
+		{
+			foreach (ThemeSource source in sources)
+				Add(source);
+		}
+	}
+
+	// Holds the theme sources it is given.
+	public class RadThemeManager : System.ComponentModel.Component
+	{
+		public ThemeSourceCollection LoadedThemes { get; } = new ThemeSourceCollection();
 	}
 
 	public class XmlTheme

@@ -97,11 +97,18 @@ namespace TallaVan.Tests
 			timer.Start();
 		}
 
-		/// <summary>Picks the file in an open file dialog; false for any other form.</summary>
+		/// <summary>Clicks an element of a RadControl (a menu item, a tab, a button), as a mouse click on it does.</summary>
+		public static void Click(Telerik.WinControls.RadItem item)
+		{
+			typeof(Telerik.WinControls.RadItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(item, new object[] { EventArgs.Empty });
+		}
+
+		/// <summary>Picks the file in an open or save file dialog; false for any other form.</summary>
 		public static bool PickFile(Form form, string path)
 		{
 			ComboBox name = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-			Button open = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open");
+			Button open = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Open" || b.Text == "Save");
 			if (name == null || open == null)
 				return false;
 			name.Text = path;
