@@ -43,7 +43,7 @@ namespace Telerik.WinControls.UI
 		public Size Maximum { get; set; }
 		public Size Minimum { get; set; }
 
-		// Raised after a clicked item's own Click, before the popup closes.
+		// Raised after a clicked item's own Click.
 		internal event Action<RadItem> ItemClicked;
 
 		// Opens the menu at location, in the coordinates of control, sized to its items and at least
@@ -72,14 +72,14 @@ namespace Telerik.WinControls.UI
 
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
-			base.OnMouseClick(e);
 			RadItem item = RootElement.ItemAt(e.Location);
-			if (item == null || item is RadMenuSeparatorItem)
-				return;
-			if (ItemClicked != null)
-				ItemClicked(item);
-			if (popup != null)
+			bool chosen = item != null && !(item is RadMenuSeparatorItem);
+			// The popup closes before the item's Click, so a dialog that the item opens is not under it.
+			if (chosen && popup != null)
 				popup.Close();
+			base.OnMouseClick(e);
+			if (chosen && ItemClicked != null)
+				ItemClicked(item);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
@@ -120,6 +120,12 @@ namespace Telerik.WinControls.UI
 		public RadItemCollection Items { get; }
 		public bool AllowMerge { get; set; }
 		public RadItem ContextItem { get; set; }
+
+		// The row is as high as its items, at the top of the menu.
+		internal override void Arrange(Rectangle bounds)
+		{
+			base.Arrange(new Rectangle(bounds.Location, new Size(bounds.Width, PreferredSize.Height)));
+		}
 	}
 
 	public enum RadDirection

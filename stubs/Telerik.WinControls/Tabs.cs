@@ -121,7 +121,7 @@ namespace Telerik.WinControls.UI
 				foreach (TabItem tab in Items)
 				{
 					tab.IsSelected = tab == value;
-					tab.BackColor = tab.IsSelected ? tab.ContentPanel.BackColor : Color.Empty;
+					tab.BackColor = tab.IsSelected ? SystemColors.Window : Color.Empty;
 					tab.ContentPanel.Visible = tab.IsSelected;
 				}
 				Invalidate();

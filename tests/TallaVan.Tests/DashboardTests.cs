@@ -255,6 +255,8 @@ namespace TallaVan.Tests
 			WebBrowser browser = Ui.Find<WebBrowser>(web).Single();
 			Ui.Pump(200);
 			Assert.Contains("Page text", browser.Document.Body.InnerHtml);
+			text.Dispose();
+			web.Dispose();
 			File.Delete(page);
 		}
 

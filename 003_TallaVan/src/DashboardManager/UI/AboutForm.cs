@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace DashboardManager.UI
 {
 	/// <summary>
-	/// Names the program and its version.
+	/// Names the program.
 	/// </summary>
 	public class AboutForm : Form
 	{
@@ -13,12 +13,12 @@ namespace DashboardManager.UI
 		{
 			Text = "About Dashboard Manager";
 			FormBorderStyle = FormBorderStyle.FixedDialog;
-			StartPosition = FormStartPosition.CenterParent;
+			StartPosition = FormStartPosition.CenterScreen;
 			MinimizeBox = MaximizeBox = ShowInTaskbar = false;
 			ClientSize = new Size(300, 100);
 
 			Label label = new Label();
-			label.Text = "Dashboard Manager\nVersion " + GetType().Assembly.GetName().Version;
+			label.Text = "Dashboard Manager";
 			label.SetBounds(10, 12, 280, 40);
 
 			Button okButton = new Button();

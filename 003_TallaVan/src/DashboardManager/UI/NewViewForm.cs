@@ -15,7 +15,7 @@ namespace DashboardManager.UI
 		{
 			Text = "Create New View";
 			FormBorderStyle = FormBorderStyle.FixedDialog;
-			StartPosition = FormStartPosition.CenterParent;
+			StartPosition = FormStartPosition.CenterScreen;
 			MinimizeBox = MaximizeBox = ShowInTaskbar = false;
 			ClientSize = new Size(320, 90);
 
