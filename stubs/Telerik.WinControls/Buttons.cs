@@ -52,6 +52,7 @@ namespace Telerik.WinControls.UI
 		public ContentAlignment Alignment { get; set; }
 		public TextImageRelation TextImageRelation { get; set; }
 		public bool ShowBorder { get; set; }
+		public float ImagePrimitiveAngleTransform { get; set; }
 
 		internal override Image ContentImage
 		{
@@ -63,6 +64,12 @@ namespace Telerik.WinControls.UI
 					return Image;
 				return images != null && ImageIndex >= 0 && ImageIndex < images.Images.Count ? images.Images[ImageIndex] : null;
 			}
+		}
+
+		// An image-only button shows no text.
+		internal override string ShownText
+		{
+			get { return DisplayStyle == DisplayStyle.Image ? "" : base.ShownText; }
 		}
 
 		internal override TextFormatFlags TextFlags
@@ -81,6 +88,55 @@ namespace Telerik.WinControls.UI
 			using (Pen pen = new Pen(theme != null ? theme.BorderColor : SystemColors.ControlDark))
 				g.DrawRectangle(pen, Bounds.X, Bounds.Y, Bounds.Width - 1, Bounds.Height - 1);
 			base.PaintContent(g, control, theme);
+		}
+	}
+
+	public class RadToggleButtonElement : RadButtonElement
+	{
+		public ToggleState ToggleState { get; set; }
+
+		public bool IsChecked
+		{
+			get { return ToggleState == ToggleState.On; }
+			set { ToggleState = value ? ToggleState.On : ToggleState.Off; }
+		}
+	}
+
+	// A button showing its image; a click opens its items in a drop-down menu below it.
+	public class RadDropDownButton : RadControl
+	{
+		readonly RadButtonElement buttonElement = new RadButtonElement();
+		readonly RadDropDownMenu dropDown = new RadDropDownMenu();
+
+		public RadDropDownButton()
+		{
+			RootElement.Children.Add(buttonElement);
+		}
+
+		public RadItemCollection Items { get; } = new RadItemCollection();
+		public DisplayStyle DisplayStyle { get; set; }
+		public RadDirection DropDownDirection { get; set; }
+		public ContentAlignment ImageAlignment { get; set; }
+		public bool ShowArrow { get; set; }
+		public ContentAlignment TextAlignment { get; set; }
+		public TextImageRelation TextImageRelation { get; set; }
+
+		public Image Image
+		{
+			get { return buttonElement.Image; }
+			set
+			{
+				buttonElement.Image = value;
+				Invalidate();
+			}
+		}
+
+		protected override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+			dropDown.Items.Clear();
+			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
+			dropDown.Show(this, new Point(0, Height), 0);
 		}
 	}
 

@@ -8,6 +8,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("TallaVan.Tests")]
+
 namespace Telerik.WinControls
 {
 	public class RadControl : Control, ISupportInitialize

@@ -32,6 +32,9 @@ namespace Telerik.WinControls
 		public string KeyTip { get; set; }
 		public string ToolTipText { get; set; }
 		public Font Font { get; set; }
+		public Color ForeColor { get; set; }
+		public int ZIndex { get; set; }
+		public ElementShape Shape { get; set; }
 		public Padding Padding { get; set; }
 		public Padding Margin { get; set; }
 		public Size MinSize { get; set; }

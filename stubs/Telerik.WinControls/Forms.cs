@@ -1,7 +1,8 @@
 // Stand-in for the outside control library's window chrome (Telerik.WinControls, .UI): a ShapedForm
-// is a plain Form that stores its shape and border; shapes store their measures. A RadTitleBar shows
-// its form's Text, with minimize, maximize (and restore) and close buttons that act on the form, and
-// dragging it moves the form.
+// is a borderless Form that stores its shape; it paints its own frame (a border BorderWidth wide) and
+// asks its hit test where the mouse is pressed: on the bottom-right code a drag resizes it. Shapes
+// store their measures. A RadTitleBar shows its form's Text, with minimize, maximize (and restore) and
+// close buttons that act on the form, and dragging it moves the form.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,8 +13,16 @@ namespace Telerik.WinControls
 	{
 	}
 
+	public class EllipseShape : ElementShape
+	{
+	}
+
 	public class RoundRectShape : ElementShape
 	{
+		public RoundRectShape()
+		{
+		}
+
 		public RoundRectShape(int radius)
 		{
 			Radius = radius;
@@ -21,15 +30,74 @@ namespace Telerik.WinControls
 
 		public int Radius { get; set; }
 	}
+
+	// Hit-test codes of the window system.
+	public static class NativeMethods
+	{
+		public const int HTBOTTOMRIGHT = 17;
+	}
 }
 
 namespace Telerik.WinControls.UI
 {
 	public class ShapedForm : Form
 	{
+		const int HTCLIENT = 1;
+		Point pressed;
+		Size pressedSize;
+		bool resizing;
+
+		public ShapedForm()
+		{
+			FormBorderStyle = FormBorderStyle.None;
+			SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+		}
+
 		public ElementShape Shape { get; set; }
 		public Color BorderColor { get; set; }
 		public int BorderWidth { get; set; }
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			PaintFrame(e.Graphics);
+		}
+
+		protected virtual void PaintFrame(Graphics g)
+		{
+			if (BorderWidth > 0)
+				using (Pen pen = new Pen(BorderColor, BorderWidth))
+					g.DrawRectangle(pen, BorderWidth / 2, BorderWidth / 2, Width - BorderWidth, Height - BorderWidth);
+		}
+
+		// The part of the window at a point in form coordinates, as a hit-test code.
+		protected virtual int GetHitTest(Point point)
+		{
+			return HTCLIENT;
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			resizing = e.Button == MouseButtons.Left && GetHitTest(e.Location) == NativeMethods.HTBOTTOMRIGHT;
+			pressed = MousePosition;
+			pressedSize = Size;
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			if (resizing)
+				Size = pressedSize + new Size(MousePosition.X - pressed.X, MousePosition.Y - pressed.Y);
+			else
+				Cursor = GetHitTest(e.Location) == NativeMethods.HTBOTTOMRIGHT ? Cursors.SizeNWSE : Cursors.Default;
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			resizing = false;
+		}
 	}
 
 	public class RadTitleBar : RadControl
@@ -105,7 +173,6 @@ namespace Telerik.WinControls.UI
 		public RadButtonElement MinimizeButton { get; } = new RadButtonElement { Text = "_" };
 		public RadButtonElement MaximizeButton { get; } = new RadButtonElement { Text = "\u25a1" };
 		public RadButtonElement CloseButton { get; } = new RadButtonElement { Text = "\u00d7" };
-		public ElementShape Shape { get; set; }
 
 		internal override void Arrange(Rectangle bounds)
 		{

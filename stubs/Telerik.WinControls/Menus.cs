@@ -2,7 +2,8 @@
 // RadControl whose items stand in a column. Show opens it as a popup at a point of a control; the
 // item under the mouse is marked, and a click on an item raises the item's Click and closes the popup.
 // A RadMenu is a row of menu items; a click on an enabled menu item that holds items opens them in a
-// drop-down menu below it.
+// drop-down menu below it (to its right when the item stands in a drop-down menu, which then stays
+// open until an item is chosen in the one it opened). A checked item shows a tick.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -12,7 +13,8 @@ namespace Telerik.WinControls
 	public enum ClickMode
 	{
 		Press,
-		Release
+		Release,
+		Click
 	}
 }
 
@@ -73,12 +75,21 @@ namespace Telerik.WinControls.UI
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
 			RadItem item = RootElement.ItemAt(e.Location);
-			bool chosen = item != null && !(item is RadMenuSeparatorItem);
+			RadMenuItem menuItem = item as RadMenuItem;
+			bool chosen = item != null && !(item is RadMenuSeparatorItem) && (menuItem == null || menuItem.Items.Count == 0);
 			// The popup closes before the item's Click, so a dialog that the item opens is not under it.
 			if (chosen && popup != null)
 				popup.Close();
 			base.OnMouseClick(e);
-			if (chosen && ItemClicked != null)
+			if (chosen)
+				OnItemClicked(item);
+		}
+
+		internal void OnItemClicked(RadItem item)
+		{
+			if (popup != null)
+				popup.Close();
+			if (ItemClicked != null)
 				ItemClicked(item);
 		}
 
@@ -151,6 +162,17 @@ namespace Telerik.WinControls.UI
 		public TextImageRelation TextImageRelation { get; set; }
 		public Telerik.WinControls.Enumerations.ToggleState ToggleState { get; set; }
 
+		public bool IsChecked
+		{
+			get { return ToggleState == Telerik.WinControls.Enumerations.ToggleState.On; }
+			set { ToggleState = value ? Telerik.WinControls.Enumerations.ToggleState.On : Telerik.WinControls.Enumerations.ToggleState.Off; }
+		}
+
+		internal override string ShownText
+		{
+			get { return IsChecked ? "\u2713 " + Text : Text; }
+		}
+
 		// "&File" shows File, the F underlined.
 		internal override TextFormatFlags TextFlags
 		{
@@ -163,11 +185,20 @@ namespace Telerik.WinControls.UI
 			RadControl control = Control;
 			if (!Enabled || Items.Count == 0 || control == null)
 				return;
+			RadDropDownMenu owner = control as RadDropDownMenu;
 			if (dropDown == null)
+			{
 				dropDown = new RadDropDownMenu();
+				// An item chosen in the drop-down closes the menus it was opened from.
+				dropDown.ItemClicked += delegate(RadItem item)
+				{
+					if (Control is RadDropDownMenu)
+						((RadDropDownMenu)Control).OnItemClicked(item);
+				};
+			}
 			dropDown.Items.Clear();
 			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
-			dropDown.Show(control, new Point(Bounds.Left, Bounds.Bottom), 0);
+			dropDown.Show(control, owner != null ? new Point(Bounds.Right, Bounds.Top) : new Point(Bounds.Left, Bounds.Bottom), 0);
 		}
 
 		public void Dispose()
@@ -185,6 +216,7 @@ namespace Telerik.WinControls.UI
 		public bool IsMainMenuItem { get; set; }
 		public RadDirection PopupDirection { get; set; }
 		public SizeF PositionOffset { get; set; }
+		public int SweepAngle { get; set; }
 
 		internal override Size PreferredSize
 		{

@@ -1,6 +1,7 @@
 // Stand-in for the outside control library's tabs (Telerik.WinControls.UI): a TabItem is an item that
-// shows its caption and holds a content panel. A RadTabStrip stands its tabs in a row at the top; each
-// tab's content panel is a child of the strip below that row, and only the selected tab's is shown.
+// shows its caption and holds a content panel. A RadTabStrip stands its tabs in a row at the top,
+// ItemsOffset pixels in; each tab's content panel is a child of the strip that fills it below that
+// row, and only the selected tab's is shown.
 // A tab that comes in selected, or the first one, is selected; when the selected tab goes, the first
 // one is. A click on a tab selects it, then raises the tab's Click.
 using System;
@@ -43,7 +44,13 @@ namespace Telerik.WinControls.UI
 
 	public enum TabScrollButtonsPosition
 	{
-		LeftBottom
+		LeftBottom,
+		RightBottom
+	}
+
+	public enum TabBaseStretchMode
+	{
+		Stretch
 	}
 
 	public class RadTabStrip : RadControl
@@ -58,6 +65,13 @@ namespace Telerik.WinControls.UI
 		public int ScrollOffsetStep { get; set; }
 		public bool ShowOverFlowButton { get; set; }
 		public TabScrollButtonsPosition TabScrollButtonsPosition { get; set; }
+		public bool AllTabsEqualHeight { get; set; }
+
+		public int ItemsOffset
+		{
+			get { return TabStripElement.ItemsOffset; }
+			set { TabStripElement.ItemsOffset = value; }
+		}
 
 		public RadItemCollection Items
 		{
@@ -111,6 +125,8 @@ namespace Telerik.WinControls.UI
 
 		public RadItemCollection Items { get; }
 		public TabLayoutEngine LayoutEngine { get; }
+		public TabBaseStretchMode StretchBaseMode { get; set; }
+		internal int ItemsOffset { get; set; }
 
 		public TabItem SelectedTab
 		{
@@ -154,7 +170,7 @@ namespace Telerik.WinControls.UI
 		internal override void Arrange(Rectangle bounds)
 		{
 			Bounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, TabHeight);
-			int x = bounds.X;
+			int x = bounds.X + ItemsOffset;
 			foreach (RadElement tab in Children)
 			{
 				int width = Math.Max(tab.PreferredSize.Width, TabHeight);
@@ -183,7 +199,7 @@ namespace Telerik.WinControls.UI
 			RadControl control = element.Control;
 			control.RootElement.Arrange(control.ClientRectangle);
 			foreach (TabItem tab in element.Items)
-				tab.ContentPanel.Location = new Point(0, RadTabStripElement.TabHeight);
+				tab.ContentPanel.Bounds = new Rectangle(0, RadTabStripElement.TabHeight, control.Width, Math.Max(0, control.Height - RadTabStripElement.TabHeight));
 			control.Invalidate();
 		}
 	}

@@ -4,9 +4,12 @@
 // <XmlTheme ThemeName="Sea" BackColor="#D0E8F8" ForeColor="Navy" BorderColor="#3070A0" />
 // The theme builder is a form with a PropertyGrid on the chosen control; the control spy is a form
 // with a tree of the open forms' RadControls and their elements.
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
@@ -48,11 +51,51 @@ namespace Telerik.WinControls
 		Resource
 	}
 
-	// Where a theme's file is kept; stored.
+	// Where a theme's XmlTheme file is kept: the manifest name of a resource of a loaded assembly. Once
+	// a theme manager holds it, the theme is registered, again when the location changes, while the
+	// storage is valid.
 	public class ThemeSource
 	{
+		string themeLocation;
+
 		public ThemeStorageType StorageType { get; set; }
-		public string ThemeLocation { get; set; }
+		internal bool Held { get; set; }
+
+		public string ThemeLocation
+		{
+			get { return themeLocation; }
+			set
+			{
+				themeLocation = value;
+				if (Held)
+					Load();
+			}
+		}
+
+		public bool ThemeStorageValid
+		{
+			get { return ResourceAssembly != null; }
+		}
+
+		Assembly ResourceAssembly
+		{
+			get
+			{
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+					if (!assembly.IsDynamic && Array.IndexOf(assembly.GetManifestResourceNames(), themeLocation) >= 0)
+						return assembly;
+				return null;
+			}
+		}
+
+		internal void Load()
+		{
+			Held = true;
+			Assembly assembly = ResourceAssembly;
+			if (assembly != null)
+				using (Stream stream = assembly.GetManifestResourceStream(themeLocation))
+					Theme.Deserialize((XmlTheme)new XmlSerializer(typeof(XmlTheme)).Deserialize(stream));
+		}
 	}
 
 	public class ThemeSourceCollection : Collection<ThemeSource>
@@ -62,9 +105,15 @@ namespace Telerik.WinControls
 			foreach (ThemeSource source in sources)
 				Add(source);
 		}
+
+		protected override void InsertItem(int index, ThemeSource item)
+		{
+			base.InsertItem(index, item);
+			item.Load();
+		}
 	}
 
-	// Holds the theme sources it is given.
+	// Registers the themes of the sources it is given.
 	public class RadThemeManager : System.ComponentModel.Component
 	{
 		public ThemeSourceCollection LoadedThemes { get; } = new ThemeSourceCollection();

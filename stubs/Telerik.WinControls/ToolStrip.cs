@@ -48,10 +48,16 @@ namespace Telerik.WinControls.UI
 		}
 
 		public RadItemCollection Items { get; }
+		public RadToolStripElement ParentToolStripElement { get; set; }
 
 		internal override string ShownText
 		{
 			get { return ""; }
 		}
+	}
+
+	// Text in a strip.
+	public class RadToolStripLabelElement : RadItem
+	{
 	}
 }

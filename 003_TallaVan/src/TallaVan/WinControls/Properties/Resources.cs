@@ -15,6 +15,21 @@ namespace TallaVan.WinControls.Properties
 			return (Bitmap)resourceManager.GetObject(name);
 		}
 
+		internal static Bitmap mediaDragHandle1
+		{
+			get { return Image("mediaDragHandle1"); }
+		}
+
+		internal static Bitmap menuButton1
+		{
+			get { return Image("menuButton1"); }
+		}
+
+		internal static Bitmap menuButtonHover
+		{
+			get { return Image("menuButtonHover"); }
+		}
+
 		internal static Bitmap Plus1
 		{
 			get { return Image("Plus1"); }
