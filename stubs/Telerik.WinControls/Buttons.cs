@@ -1,10 +1,12 @@
 // Stand-in for the outside control library's buttons (Telerik.WinControls.UI): a RadButton is a
-// RadControl whose root holds one RadButtonElement, a boxed item that shows the button's image (from
-// the control's ImageList) and text; a RadCheckBox holds a RadCheckBoxElement, a box ticked by a click.
+// RadControl whose root holds one RadButtonElement, an item that shows the button's image (from the
+// control's ImageList) and text over a fill and a border primitive; a RadDropDownButtonElement opens
+// its items in a drop-down menu; a RadCheckBox holds a RadCheckBoxElement, a box ticked by a click.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Telerik.WinControls.Enumerations;
+using Telerik.WinControls.Primitives;
 
 namespace Telerik.WinControls.UI
 {
@@ -35,12 +37,17 @@ namespace Telerik.WinControls.UI
 		}
 	}
 
+	// A button element holds a fill and a border primitive over its whole bounds.
 	public class RadButtonElement : RadItem
 	{
+		readonly BorderPrimitive border = new BorderPrimitive();
+
 		public RadButtonElement()
 		{
 			StringAlignment = StringAlignment.Center;
 			ImageIndex = -1;
+			Children.Add(new FillPrimitive());
+			Children.Add(border);
 		}
 
 		public StringAlignment StringAlignment { get; set; }
@@ -51,8 +58,14 @@ namespace Telerik.WinControls.UI
 		public ContentAlignment TextAlignment { get; set; }
 		public ContentAlignment Alignment { get; set; }
 		public TextImageRelation TextImageRelation { get; set; }
-		public bool ShowBorder { get; set; }
 		public float ImagePrimitiveAngleTransform { get; set; }
+		public Orientation TextOrientation { get; set; }
+
+		public bool ShowBorder
+		{
+			get { return border.Visibility == ElementVisibility.Visible; }
+			set { border.Visibility = value ? ElementVisibility.Visible : ElementVisibility.Hidden; }
+		}
 
 		internal override Image ContentImage
 		{
@@ -83,11 +96,73 @@ namespace Telerik.WinControls.UI
 			}
 		}
 
+		internal override void Arrange(Rectangle bounds)
+		{
+			Bounds = bounds;
+			foreach (RadElement child in Children)
+				child.Arrange(bounds);
+		}
+	}
+
+	// A button with an arrow; a click raises Click and opens its items in a drop-down menu below it.
+	public class RadDropDownButtonElement : RadButtonElement
+	{
+		const int ArrowWidth = 10;
+		RadDropDownMenu dropDown;
+
+		public RadItemCollection Items { get; } = new RadItemCollection();
+		public Size ArrowButtonMinSize { get; set; }
+		public RadDirection DropDownDirection { get; set; }
+		public bool ExpandArrowButton { get; set; }
+		public bool HasTwoColumnDropDown { get; set; }
+
+		internal override Size PreferredSize
+		{
+			get { return base.PreferredSize + new Size(ArrowWidth, 0); }
+		}
+
+		internal override void OnClick(EventArgs e)
+		{
+			base.OnClick(e);
+			RadControl control = Control;
+			if (!Enabled || Items.Count == 0 || control == null)
+				return;
+			if (dropDown == null)
+				dropDown = new RadDropDownMenu();
+			dropDown.Items.Clear();
+			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
+			dropDown.Show(control, new Point(Bounds.Left, Bounds.Bottom), 0);
+		}
+
 		internal override void PaintContent(Graphics g, RadControl control, Theme theme)
 		{
-			using (Pen pen = new Pen(theme != null ? theme.BorderColor : SystemColors.ControlDark))
-				g.DrawRectangle(pen, Bounds.X, Bounds.Y, Bounds.Width - 1, Bounds.Height - 1);
 			base.PaintContent(g, control, theme);
+			int x = Bounds.Right - ArrowWidth + 1, y = Bounds.Y + Bounds.Height / 2 - 1;
+			g.FillPolygon(Enabled ? SystemBrushes.ControlText : SystemBrushes.GrayText, new[] { new Point(x, y), new Point(x + 6, y), new Point(x + 3, y + 3) });
+		}
+	}
+
+	// An element that shows a text in a box.
+	public class RadTextBoxElement : RadItem
+	{
+		readonly BorderPrimitive border = new BorderPrimitive();
+
+		public RadTextBoxElement()
+		{
+			BackColor = SystemColors.Window;
+			Children.Add(border);
+		}
+
+		public bool ShowBorder
+		{
+			get { return border.Visibility == ElementVisibility.Visible; }
+			set { border.Visibility = value ? ElementVisibility.Visible : ElementVisibility.Hidden; }
+		}
+
+		internal override void Arrange(Rectangle bounds)
+		{
+			Bounds = bounds;
+			border.Arrange(bounds);
 		}
 	}
 
@@ -202,6 +277,14 @@ namespace Telerik.WinControls.UI
 	{
 		const int Box = 13;
 		ToggleState toggleState;
+
+		public ContentAlignment CheckAligment { get; set; }
+
+		public bool IsChecked
+		{
+			get { return ToggleState == ToggleState.On; }
+			set { ToggleState = value ? ToggleState.On : ToggleState.Off; }
+		}
 
 		public ToggleState ToggleState
 		{

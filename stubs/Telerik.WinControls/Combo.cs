@@ -396,6 +396,7 @@ namespace Telerik.WinControls.UI
 		public string ImageKey { get; set; }
 		public string DescriptionText { get; set; }
 		public ElementVisibility TextSeparatorVisibility { get; set; }
+		public RadComboBoxElement OwnerComboElement { get; set; }
 
 		public override string Text
 		{

@@ -18,6 +18,7 @@ namespace Telerik.WinControls
 		string themeName;
 		Theme theme;
 		RadItem hovered;
+		ToolTip toolTip;
 
 		public RadControl()
 		{
@@ -108,6 +109,18 @@ namespace Telerik.WinControls
 				left.SetValue(RadElement.IsMouseOverProperty, false);
 			if (item != null)
 				item.SetValue(RadElement.IsMouseOverProperty, true);
+			// The item under the pointer shows its ToolTipText.
+			if (toolTip == null && item != null && !string.IsNullOrEmpty(item.ToolTipText))
+				toolTip = new ToolTip();
+			if (toolTip != null)
+				toolTip.SetToolTip(this, item == null ? null : item.ToolTipText);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && toolTip != null)
+				toolTip.Dispose();
+			base.Dispose(disposing);
 		}
 
 		// A click at a point of the control, as the pointer gives it.

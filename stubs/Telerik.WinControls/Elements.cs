@@ -38,6 +38,7 @@ namespace Telerik.WinControls
 		public Padding Padding { get; set; }
 		public Padding Margin { get; set; }
 		public Size MinSize { get; set; }
+		public RadAutoSizeMode AutoSizeMode { get; set; }
 		public Size MaxSize { get; set; }
 		public ContentAlignment Alignment { get; set; }
 		public ClickMode ClickMode { get; set; }
@@ -316,8 +317,6 @@ namespace Telerik.WinControls
 			this.control = control;
 		}
 
-		public RadAutoSizeMode AutoSizeMode { get; set; }
-
 		internal override RadControl Control
 		{
 			get { return control; }
@@ -344,7 +343,8 @@ namespace Telerik.WinControls
 
 	public enum RadAutoSizeMode
 	{
-		WrapAroundChildren
+		WrapAroundChildren,
+		FitToAvailableSize
 	}
 
 	public enum ElementVisibility
@@ -453,6 +453,16 @@ namespace Telerik.WinControls.Primitives
 	// An element that fills its bounds with its back colour.
 	public class FillPrimitive : VisualElement
 	{
+	}
+
+	// An element that draws the outline of its bounds.
+	public class BorderPrimitive : VisualElement
+	{
+		internal override void PaintContent(Graphics g, RadControl control, Theme theme)
+		{
+			using (Pen pen = new Pen(theme != null ? theme.BorderColor : SystemColors.ControlDark))
+				g.DrawRectangle(pen, Bounds.X, Bounds.Y, Bounds.Width - 1, Bounds.Height - 1);
+		}
 	}
 }
 

@@ -3,7 +3,8 @@
 // item under the mouse is marked, and a click on an item raises the item's Click and closes the popup.
 // A RadMenu is a row of menu items; a click on an enabled menu item that holds items opens them in a
 // drop-down menu below it (to its right when the item stands in a drop-down menu, which then stays
-// open until an item is chosen in the one it opened). A checked item shows a tick.
+// open until an item is chosen in the one it opened). A checked item shows a tick; a disabled one is
+// not chosen. A menu bar stands at the top of its form unless it is docked otherwise.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -76,7 +77,7 @@ namespace Telerik.WinControls.UI
 		{
 			RadItem item = RootElement.ItemAt(e.Location);
 			RadMenuItem menuItem = item as RadMenuItem;
-			bool chosen = item != null && !(item is RadMenuSeparatorItem) && (menuItem == null || menuItem.Items.Count == 0);
+			bool chosen = item != null && item.Enabled && !(item is RadMenuSeparatorItem) && (menuItem == null || menuItem.Items.Count == 0);
 			// The popup closes before the item's Click, so a dialog that the item opens is not under it.
 			if (chosen && popup != null)
 				popup.Close();
@@ -109,6 +110,7 @@ namespace Telerik.WinControls.UI
 		public RadMenu()
 		{
 			RootElement.Children.Add(MenuElement);
+			Dock = DockStyle.Top;
 		}
 
 		public RadMenuElement MenuElement { get; } = new RadMenuElement();
@@ -158,6 +160,7 @@ namespace Telerik.WinControls.UI
 		public bool HasTwoColumnDropDown { get; set; }
 		public bool IsMainMenuItem { get; set; }
 		public int ImageIndex { get; set; }
+		public Image Image { get; set; }
 		public RadDirection PopupDirection { get; set; }
 		public TextImageRelation TextImageRelation { get; set; }
 		public Telerik.WinControls.Enumerations.ToggleState ToggleState { get; set; }
@@ -171,6 +174,11 @@ namespace Telerik.WinControls.UI
 		internal override string ShownText
 		{
 			get { return IsChecked ? "\u2713 " + Text : Text; }
+		}
+
+		internal override Image ContentImage
+		{
+			get { return Image; }
 		}
 
 		// "&File" shows File, the F underlined.

@@ -1,5 +1,6 @@
 // Stand-in for the outside control library's themes and its two outside tools. A theme is three
-// colours registered by name; a control paints in them once its ThemeName is set to that name.
+// colours registered by name (three come with the library); a control paints in them once its
+// ThemeName is set to that name.
 // XmlTheme's file format is one element:
 // <XmlTheme ThemeName="Sea" BackColor="#D0E8F8" ForeColor="Navy" BorderColor="#3070A0" />
 // The theme builder is a form with a PropertyGrid on the chosen control; the control spy is a form
@@ -18,6 +19,14 @@ namespace Telerik.WinControls
 	public class Theme
 	{
 		static readonly Dictionary<string, Theme> registered = new Dictionary<string, Theme>();
+
+		// The themes that come with the library.
+		static Theme()
+		{
+			Deserialize(new XmlTheme { ThemeName = "Office2007Black", BackColor = "#3A3A3A", ForeColor = "White", BorderColor = "#101010" });
+			Deserialize(new XmlTheme { ThemeName = "Office2007Silver", BackColor = "#DDE1E7", ForeColor = "Black", BorderColor = "#8D96A3" });
+			Deserialize(new XmlTheme { ThemeName = "Telerik", BackColor = "#D8E6CF", ForeColor = "#203818", BorderColor = "#5A8A40" });
+		}
 
 		internal Color BackColor { get; private set; }
 		internal Color ForeColor { get; private set; }

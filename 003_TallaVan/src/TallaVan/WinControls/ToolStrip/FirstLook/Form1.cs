@@ -362,7 +362,7 @@ namespace TallaVan.WinControls.ToolStrip.FirstLook
                 // Paste, so the paste goes in at the new position.
                 if (richTextBox1.SelectionLength > 0)
                     if (MessageBox.Show("Do you want to paste over current selection?", "Cut Example", MessageBoxButtons.YesNo) == DialogResult.No)
-                        richTextBox1.SelectionStart = richTextBox1.SelectionStart + richTextBox1.SelectionLength;
+                        richTextBox1.Select(richTextBox1.SelectionStart + richTextBox1.SelectionLength, 0);
                 richTextBox1.Paste();
             }
         }
