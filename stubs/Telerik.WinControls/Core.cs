@@ -109,11 +109,14 @@ namespace Telerik.WinControls
 				left.SetValue(RadElement.IsMouseOverProperty, false);
 			if (item != null)
 				item.SetValue(RadElement.IsMouseOverProperty, true);
-			// The item under the pointer shows its ToolTipText.
-			if (toolTip == null && item != null && !string.IsNullOrEmpty(item.ToolTipText))
-				toolTip = new ToolTip();
+			// The item under the pointer shows its ToolTipText below it.
 			if (toolTip != null)
-				toolTip.SetToolTip(this, item == null ? null : item.ToolTipText);
+				toolTip.Hide(this);
+			if (item == null || string.IsNullOrEmpty(item.ToolTipText) || !IsHandleCreated)
+				return;
+			if (toolTip == null)
+				toolTip = new ToolTip();
+			toolTip.Show(item.ToolTipText, this, item.Bounds.Left, item.Bounds.Bottom + 2, 3000);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -21,6 +21,9 @@ namespace Telerik.WinControls.UI
 		RadToolStripItem dragged;
 		Form dragWindow;
 		Point grab;
+		// Where the last move of the drag put the pointer, on the screen (Mono gives a button release
+		// over a window that just opened the wrong place).
+		Point pointer;
 		Form floatingWindow;
 
 		public RadToolStrip()
@@ -173,9 +176,10 @@ namespace Telerik.WinControls.UI
 		{
 			base.OnMouseDown(e);
 			dragged = AllowDragging && e.Button == MouseButtons.Left ? manager.GripAt(e.Location) : null;
+			pointer = PointToScreen(e.Location);
 			dragWindow = floatingWindow;
 			if (dragWindow != null)
-				grab = new Point(PointToScreen(e.Location).X - dragWindow.Left, PointToScreen(e.Location).Y - dragWindow.Top);
+				grab = new Point(pointer.X - dragWindow.Left, pointer.Y - dragWindow.Top);
 		}
 
 		protected override void OnMouseMove(MouseEventArgs e)
@@ -186,7 +190,7 @@ namespace Telerik.WinControls.UI
 				Cursor = AllowDragging && manager.GripAt(e.Location) != null ? Cursors.SizeAll : Cursors.Default;
 				return;
 			}
-			Point pointer = PointToScreen(e.Location);
+			pointer = PointToScreen(e.Location);
 			if (dragWindow == null && AllowFloating && !Rectangle.Inflate(ClientRectangle, FloatDistance, FloatDistance).Contains(e.Location))
 			{
 				RadToolStrip strip = Float(dragged);
@@ -205,7 +209,6 @@ namespace Telerik.WinControls.UI
 				return;
 			RadToolStripItem band = dragged;
 			dragged = null;
-			Point pointer = PointToScreen(e.Location);
 			RadToolStrip target = TargetAt(pointer);
 			if (target != null)
 				target.Add(band, target.PointToClient(pointer));
