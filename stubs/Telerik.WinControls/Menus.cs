@@ -2,9 +2,9 @@
 // RadControl whose items stand in a column. Show opens it as a popup at a point of a control; the
 // item under the mouse is marked, and a click on an item raises the item's Click and closes the popup.
 // A RadMenu is a row of menu items; a click on an enabled menu item that holds items opens them in a
-// drop-down menu below it (to its right when the item stands in a drop-down menu, which then stays
-// open until an item is chosen in the one it opened). A checked item shows a tick; a disabled one is
-// not chosen. A menu bar stands at the top of its form unless it is docked otherwise.
+// drop-down menu below it (to its right when the item stands in a drop-down menu, which stays open;
+// choosing an item, a click outside or Escape closes them all). A checked item shows a tick; a
+// disabled one is not chosen. A menu bar stands at the top of its form unless it is docked otherwise.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -25,6 +25,8 @@ namespace Telerik.WinControls.UI
 	{
 		readonly RadElement column = new RadElement { Vertical = true };
 		ToolStripDropDown popup;
+		// The menu this one was opened from, and the one opened from this one.
+		RadDropDownMenu parent, child;
 
 		public RadDropDownMenu()
 		{
@@ -61,6 +63,14 @@ namespace Telerik.WinControls.UI
 				host.Margin = Padding.Empty;
 				host.Padding = Padding.Empty;
 				popup.Items.Add(host);
+				popup.Closed += OnPopupClosed;
+			}
+			parent = control as RadDropDownMenu;
+			if (parent != null)
+			{
+				if (parent.child != null && parent.child != this)
+					parent.child.popup.Close();
+				parent.child = this;
 			}
 			// The items show in the font of the control they open from.
 			popup.Font = control.Font;
@@ -73,24 +83,32 @@ namespace Telerik.WinControls.UI
 			popup.Show(control, location);
 		}
 
+		// The menus opened from this one close with it; a click outside it closes the ones it was opened
+		// from, up to the one clicked, and a key (Escape) closes them all.
+		void OnPopupClosed(object sender, ToolStripDropDownClosedEventArgs e)
+		{
+			if (child != null)
+				child.popup.Close();
+			child = null;
+			bool key = e.CloseReason == ToolStripDropDownCloseReason.Keyboard;
+			if (key || e.CloseReason == ToolStripDropDownCloseReason.AppClicked || e.CloseReason == ToolStripDropDownCloseReason.AppFocusChange)
+				for (RadDropDownMenu menu = parent; menu != null && (key || !menu.popup.Bounds.Contains(MousePosition)); menu = menu.parent)
+					menu.popup.Close();
+		}
+
 		protected override void OnMouseClick(MouseEventArgs e)
 		{
 			RadItem item = RootElement.ItemAt(e.Location);
 			RadMenuItem menuItem = item as RadMenuItem;
 			bool chosen = item != null && item.Enabled && !(item is RadMenuSeparatorItem) && (menuItem == null || menuItem.Items.Count == 0);
-			// The popup closes before the item's Click, so a dialog that the item opens is not under it.
-			if (chosen && popup != null)
-				popup.Close();
-			base.OnMouseClick(e);
+			// The popup and those it was opened from close before the item's Click, so a dialog that the
+			// item opens is not under them.
 			if (chosen)
-				OnItemClicked(item);
-		}
-
-		internal void OnItemClicked(RadItem item)
-		{
-			if (popup != null)
-				popup.Close();
-			if (ItemClicked != null)
+				for (RadDropDownMenu menu = this; menu != null; menu = menu.parent)
+					if (menu.popup != null)
+						menu.popup.Close();
+			base.OnMouseClick(e);
+			if (chosen && ItemClicked != null)
 				ItemClicked(item);
 		}
 
@@ -193,20 +211,11 @@ namespace Telerik.WinControls.UI
 			RadControl control = Control;
 			if (!Enabled || Items.Count == 0 || control == null)
 				return;
-			RadDropDownMenu owner = control as RadDropDownMenu;
 			if (dropDown == null)
-			{
 				dropDown = new RadDropDownMenu();
-				// An item chosen in the drop-down closes the menus it was opened from.
-				dropDown.ItemClicked += delegate(RadItem item)
-				{
-					if (Control is RadDropDownMenu)
-						((RadDropDownMenu)Control).OnItemClicked(item);
-				};
-			}
 			dropDown.Items.Clear();
 			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
-			dropDown.Show(control, owner != null ? new Point(Bounds.Right, Bounds.Top) : new Point(Bounds.Left, Bounds.Bottom), 0);
+			dropDown.Show(control, control is RadDropDownMenu ? new Point(Bounds.Right, Bounds.Top) : new Point(Bounds.Left, Bounds.Bottom), 0);
 		}
 
 		public void Dispose()

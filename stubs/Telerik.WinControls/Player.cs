@@ -125,8 +125,9 @@ namespace Telerik.WinControls.UI.Multimedia
 			{
 				if (assembly.IsDynamic || Array.IndexOf(assembly.GetManifestResourceNames(), name) < 0)
 					continue;
+				// Shown by its file name, the last two parts of the resource name.
 				using (Stream stream = assembly.GetManifestResourceStream(name))
-					return Open(stream, name);
+					return Open(stream, name.Substring(name.LastIndexOf('.', Math.Max(0, name.LastIndexOf('.') - 1)) + 1));
 			}
 			lastError = "No resource named " + name;
 			return false;
@@ -358,6 +359,15 @@ namespace Telerik.WinControls.UI.Multimedia
 		{
 			long seconds = position / UnitsPerSecond;
 			return (seconds / 60).ToString("00") + ":" + (seconds % 60).ToString("00");
+		}
+
+		// Mono leaves the window where docking put it when Dock goes back to None; a new window takes the
+		// control's bounds.
+		protected override void OnDockChanged(EventArgs e)
+		{
+			base.OnDockChanged(e);
+			if (Dock == DockStyle.None && IsHandleCreated)
+				RecreateHandle();
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)
