@@ -286,7 +286,7 @@ namespace TallaVan.Tests
 		[Fact]
 		public void SaveAsksForATitleAndOpenRestoresTheViewsTheirPanelsAndContents()
 		{
-			string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dbm");
+			string file = Path.Combine(Ui.Folder, Guid.NewGuid() + ".dbm");
 			Form1 form = Open();
 			CreateView(form, "V1");
 			Insert(form, "Event Log", "Performance Monitor");
@@ -316,7 +316,7 @@ namespace TallaVan.Tests
 		[Fact]
 		public void SelectThemeGivesEveryViewsToolWindowsTheThemeAndABadFileShowsTheError()
 		{
-			string theme = Path.GetTempFileName();
+			string theme = Path.Combine(Ui.Folder, "theme.xml");
 			File.WriteAllText(theme, "<XmlTheme ThemeName='Sea' BackColor='#FF0000' ForeColor='#FFFFFF' BorderColor='#0000FF' />");
 			Form1 form = Open();
 			CreateView(form, "V");

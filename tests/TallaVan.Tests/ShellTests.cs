@@ -46,7 +46,7 @@ namespace TallaVan.Tests
 
 		static string Temp(string name, string content)
 		{
-			string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + name);
+			string path = Path.Combine(Ui.Folder, Guid.NewGuid() + name);
 			File.WriteAllText(path, content);
 			return path;
 		}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -18,6 +19,12 @@ namespace TallaVan.Tests
 	/// </summary>
 	static class Ui
 	{
+		/// <summary>
+		/// A folder of this run for the files the tests pick in file dialogs: a dialog opens in the
+		/// folder last used, and Mono's dialog can hang making thumbnails of a folder of pictures.
+		/// </summary>
+		public static readonly string Folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "TallaVan.Tests." + Guid.NewGuid())).FullName;
+
 		public static void Pump(int milliseconds)
 		{
 			Stopwatch watch = Stopwatch.StartNew();
