@@ -695,13 +695,6 @@ namespace TallaVan.WinControls.PanelBar.Layouts
             this.Controls.Add(this.radLabel3);
             this.Controls.Add(this.radLabel2);
             this.Controls.Add(this.radLabel1);
-            this.Controls.Add(this.radLabel7);
-            this.Controls.Add(this.radLabel6);
-            this.Controls.Add(this.radLabel5);
-            this.Controls.Add(this.radLabel4);
-            this.Controls.Add(this.radLabel3);
-            this.Controls.Add(this.radLabel2);
-            this.Controls.Add(this.radLabel1);
             this.Controls.Add(this.radTrackBar7);
             this.Controls.Add(this.radTrackBar6);
             this.Controls.Add(this.radTrackBar5);
