@@ -129,9 +129,7 @@ namespace Telerik.WinControls.UI
 				return;
 			if (dropDown == null)
 				dropDown = new RadDropDownMenu();
-			dropDown.Items.Clear();
-			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
-			dropDown.Show(control, new Point(Bounds.Left, Bounds.Bottom), 0);
+			dropDown.Show(Items, control, new Point(Bounds.Left, Bounds.Bottom));
 		}
 
 		internal override void PaintContent(Graphics g, RadControl control, Theme theme)
@@ -209,9 +207,7 @@ namespace Telerik.WinControls.UI
 		protected override void OnClick(EventArgs e)
 		{
 			base.OnClick(e);
-			dropDown.Items.Clear();
-			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
-			dropDown.Show(this, new Point(0, Height), 0);
+			dropDown.Show(Items, this, new Point(0, Height));
 		}
 	}
 

@@ -51,6 +51,14 @@ namespace Telerik.WinControls.UI
 		// Raised after a clicked item's own Click.
 		internal event Action<RadItem> ItemClicked;
 
+		// Opens the menu holding these items at location, in the coordinates of control.
+		internal void Show(RadItemCollection items, Control control, Point location)
+		{
+			Items.Clear();
+			Items.AddRange(new System.Collections.Generic.List<RadItem>(items).ToArray());
+			Show(control, location, 0);
+		}
+
 		// Opens the menu at location, in the coordinates of control, sized to its items and at least
 		// minimumWidth wide.
 		internal void Show(Control control, Point location, int minimumWidth)
@@ -213,9 +221,7 @@ namespace Telerik.WinControls.UI
 				return;
 			if (dropDown == null)
 				dropDown = new RadDropDownMenu();
-			dropDown.Items.Clear();
-			dropDown.Items.AddRange(new System.Collections.Generic.List<RadItem>(Items).ToArray());
-			dropDown.Show(control, control is RadDropDownMenu ? new Point(Bounds.Right, Bounds.Top) : new Point(Bounds.Left, Bounds.Bottom), 0);
+			dropDown.Show(Items, control, control is RadDropDownMenu ? new Point(Bounds.Right, Bounds.Top) : new Point(Bounds.Left, Bounds.Bottom));
 		}
 
 		public void Dispose()
