@@ -309,11 +309,13 @@ namespace Telerik.WinControls.UI
 			}
 		}
 
-		// Covers a row that has just been shown with the background, fading out over FadeTime.
+		// Covers a row that has just been shown with the background, fading out over FadeTime: the
+		// elements' back colour, or else the colour the control paints under them (its own or its parent's).
 		void PaintFade(Graphics g, Rectangle row)
 		{
-			Color back = treeViewElement.BackColor.A > 0 ? treeViewElement.BackColor
-				: RootElement.BackColor.A > 0 ? RootElement.BackColor : SystemColors.Window;
+			Color back = treeViewElement.BackColor.A > 0 ? treeViewElement.BackColor : RootElement.BackColor;
+			for (Control control = this; back.A == 0 && control != null; control = control.Parent)
+				back = control.BackColor;
 			int alpha = 255 - (int)Math.Min(255, fadeWatch.ElapsedMilliseconds * 255 / FadeTime);
 			using (SolidBrush brush = new SolidBrush(Color.FromArgb(alpha, back)))
 				g.FillRectangle(brush, row);
@@ -322,7 +324,7 @@ namespace Telerik.WinControls.UI
 		RadTreeNode NodeAt(Point point)
 		{
 			int row = FirstRow + point.Y / ItemHeight;
-			return point.Y >= 0 && row < Rows.Count ? Rows[row] : null;
+			return ClientRectangle.Contains(point) && row < Rows.Count ? Rows[row] : null;
 		}
 
 		protected override void OnMouseDown(MouseEventArgs e)

@@ -194,6 +194,16 @@ namespace TallaVan.Tests
 				Drag(tree, 1, 2);
 				Assert.Same(node3, tree.Nodes[1]);
 				Assert.Same(node3, node2.Parent);
+
+				// Let go beside the tree, level with a row: nothing moves.
+				RadTreeNode node4 = tree.Nodes[2];
+				Ui.Raise(tree, "OnMouseDown", At(tree, 2, 0));
+				MouseEventArgs beside = new MouseEventArgs(MouseButtons.Left, 1, tree.Width + 150, 3 * tree.ItemHeight + 2, 0);
+				Ui.Raise(tree, "OnMouseMove", beside);
+				Ui.Raise(tree, "OnMouseUp", beside);
+				Assert.Same(node4, tree.Nodes[2]);
+				Assert.Empty(node4.Nodes);
+				Assert.Equal(115, tree.Nodes.Count);
 			}
 		}
 
