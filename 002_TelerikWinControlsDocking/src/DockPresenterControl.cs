@@ -10,8 +10,9 @@ namespace Telerik.WinControls.Docking
 	/// Shows a LayoutList as a tool window: a caption with the active dockable's text and its close,
 	/// auto-hide and menu buttons, the active dockable, and a tab per dockable when there are several.
 	/// Dragging the caption or a tab starts re-docking; a double click floats or docks again.
+	/// It paints in the colours of the theme its ThemeName names (the manager's when it is made).
 	/// </summary>
-	internal class DockPresenterControl : Control, ILayoutPresenter
+	internal class DockPresenterControl : RadControl, ILayoutPresenter
 	{
 		internal const int CloseButton = 0;
 		internal const int HideButton = 1;
@@ -32,6 +33,7 @@ namespace Telerik.WinControls.Docking
 			this.manager = manager;
 			this.list = list;
 			element = new DockPresenterElement(this);
+			ThemeName = manager != null ? manager.ThemeName : null;
 			SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint, true);
 		}
 
@@ -364,12 +366,20 @@ namespace Telerik.WinControls.Docking
 		{
 			base.OnPaint(e);
 			Graphics g = e.Graphics;
+			Theme theme = Theme;
+			Color back = theme != null ? theme.BackColor : SystemColors.Control;
+			Color fore = theme != null ? theme.ForeColor : SystemColors.ControlText;
+			Color border = theme != null ? theme.BorderColor : SystemColors.ControlDark;
+			if (theme != null)
+			{
+				Fill(g, back, ClientRectangle);
+			}
 			Rectangle caption = CaptionBounds;
 			if (!caption.IsEmpty)
 			{
-				g.FillRectangle(active ? SystemBrushes.ActiveCaption : SystemBrushes.InactiveCaption, caption);
+				Fill(g, theme != null ? (active ? border : back) : active ? SystemColors.ActiveCaption : SystemColors.InactiveCaption, caption);
 				TextRenderer.DrawText(g, element.CaptionElement.Text, Font, new Rectangle(4, 0, Width - 64, BarHeight),
-					active ? SystemColors.ActiveCaptionText : SystemColors.InactiveCaptionText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+					theme != null ? fore : active ? SystemColors.ActiveCaptionText : SystemColors.InactiveCaptionText, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 			}
 			ArrangeTabs();
 			foreach (DockableTab tab in element.Tabs)
@@ -378,33 +388,49 @@ namespace Telerik.WinControls.Docking
 				{
 					continue;
 				}
-				g.FillRectangle(tab.Dockable == list.ActiveElement ? SystemBrushes.Window : SystemBrushes.Control, tab.Bounds);
-				g.DrawRectangle(SystemPens.ControlDark, tab.Bounds);
+				Fill(g, tab.Dockable != list.ActiveElement ? back : theme != null ? ControlPaint.Light(back) : SystemColors.Window, tab.Bounds);
+				DrawFrame(g, border, tab.Bounds);
 				int x = tab.Bounds.X + 6;
 				if (tab.Image != null)
 				{
 					g.DrawImage(tab.Image, x, tab.Bounds.Y + (tab.Bounds.Height - 16) / 2, 16, 16);
 					x += 18;
 				}
-				TextRenderer.DrawText(g, tab.Text, Font, new Rectangle(x, tab.Bounds.Y, tab.Bounds.Right - x, tab.Bounds.Height), SystemColors.ControlText, TextFormatFlags.VerticalCenter);
+				TextRenderer.DrawText(g, tab.Text, Font, new Rectangle(x, tab.Bounds.Y, tab.Bounds.Right - x, tab.Bounds.Height), fore, TextFormatFlags.VerticalCenter);
 			}
 			for (int i = CloseButton; i <= MenuButton; i++)
 			{
 				Rectangle r = ButtonBounds(i);
 				if (!r.IsEmpty)
 				{
-					DrawButton(g, i, r);
+					DrawButton(g, i, r, fore);
 				}
 			}
-			g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
+			DrawFrame(g, border, new Rectangle(0, 0, Width - 1, Height - 1));
+		}
+
+		private static void Fill(Graphics g, Color color, Rectangle area)
+		{
+			using (SolidBrush brush = new SolidBrush(color))
+			{
+				g.FillRectangle(brush, area);
+			}
+		}
+
+		private static void DrawFrame(Graphics g, Color color, Rectangle area)
+		{
+			using (Pen pen = new Pen(color))
+			{
+				g.DrawRectangle(pen, area);
+			}
 		}
 
 		/// <summary>
 		/// A cross, a pin (standing when docked, lying when auto-hidden) or a down arrow.
 		/// </summary>
-		private void DrawButton(Graphics g, int button, Rectangle r)
+		private void DrawButton(Graphics g, int button, Rectangle r, Color color)
 		{
-			Pen pen = SystemPens.ControlText;
+			Pen pen = new Pen(color);
 			r.Inflate(-4, -4);
 			if (button == CloseButton)
 			{
@@ -413,7 +439,10 @@ namespace Telerik.WinControls.Docking
 			}
 			else if (button == MenuButton)
 			{
-				g.FillPolygon(SystemBrushes.ControlText, new Point[] { new Point(r.Left, r.Top + 2), new Point(r.Right + 1, r.Top + 2), new Point(r.Left + r.Width / 2, r.Bottom - 1) });
+				using (SolidBrush brush = new SolidBrush(color))
+				{
+					g.FillPolygon(brush, new Point[] { new Point(r.Left, r.Top + 2), new Point(r.Right + 1, r.Top + 2), new Point(r.Left + r.Width / 2, r.Bottom - 1) });
+				}
 			}
 			else if (list.ActiveElement != null && list.ActiveElement.DockState == DockState.AutoHide)
 			{
@@ -427,6 +456,7 @@ namespace Telerik.WinControls.Docking
 				g.DrawLine(pen, r.X, r.Bottom - 3, r.Right, r.Bottom - 3);
 				g.DrawLine(pen, r.X + r.Width / 2, r.Bottom - 3, r.X + r.Width / 2, r.Bottom);
 			}
+			pen.Dispose();
 		}
 
 		#endregion

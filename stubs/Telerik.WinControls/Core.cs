@@ -9,6 +9,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("TallaVan.Tests")]
+// The docking library's presenters are RadControls that paint in their theme's colours.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Telerik.WinControls.Docking")]
 
 namespace Telerik.WinControls
 {

@@ -327,6 +327,7 @@ namespace TallaVan.Tests
 			Assert.Equal("Sea", DashboardViewForm.CurrentToolWindowTheme);
 			Assert.Equal(Color.FromArgb(234, 243, 253), View(form, 0).BackColor);
 			Assert.Equal("Sea", Ui.Find<DockingManager>(View(form, 0)).Single().ThemeName);
+			Assert.Equal("Sea", Ui.Find<DockPresenterControl>(View(form, 0)).Single().ThemeName);
 
 			File.WriteAllText(theme, "<NotATheme />");
 			Answer(theme);

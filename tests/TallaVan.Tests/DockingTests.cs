@@ -380,6 +380,22 @@ namespace TallaVan.Tests
 		}
 
 		[Fact]
+		public void ThePresentersTakeTheThemeNameAlsoWhenMadeLaterAndPaintInItsColours()
+		{
+			Telerik.WinControls.Theme.Deserialize(new Telerik.WinControls.XmlTheme { ThemeName = "Sea", BackColor = "#FF0000", ForeColor = "#FFFFFF", BorderColor = "#0000FF" });
+			manager.PrimarySite.SetDock(a, DockPosition.Left);
+			manager.ThemeName = "Sea";
+			manager.PrimarySite.SetDock(b, DockPosition.Bottom);
+			foreach (DockPresenterControl presenter in new[] { Presenter(a), Presenter(b) })
+				using (Bitmap image = new Bitmap(presenter.Width, presenter.Height))
+				{
+					presenter.DrawToBitmap(image, new Rectangle(Point.Empty, presenter.Size));
+					Assert.Equal(Color.Red.ToArgb(), image.GetPixel(30, 2).ToArgb());
+					Assert.Equal(Color.Blue.ToArgb(), image.GetPixel(0, 30).ToArgb());
+				}
+		}
+
+		[Fact]
 		public void DocumentPaneDockedAsToolWindowRenamesItsTab()
 		{
 			DocumentPane pane = new DocumentPane();
