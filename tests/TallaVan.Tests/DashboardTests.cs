@@ -89,6 +89,13 @@ namespace TallaVan.Tests
 			timer.Start();
 		}
 
+		/// <summary>The plugin file that the README shows: the default plugin and a GenericPlugin.dll entry.</summary>
+		private static void WriteReadmePlugins()
+		{
+			File.WriteAllText(PluginFile, "<DashboardPlugins><DashboardPlugin assemblyName='TallaVan.exe' enabled='true' />" +
+				"<DashboardPlugin assemblyName='GenericPlugin.dll' title='Team Notes' param='Friday review at ten' enabled='true' /></DashboardPlugins>");
+		}
+
 		private Form1 Open()
 		{
 			Form1 form = new Form1();
@@ -163,7 +170,7 @@ namespace TallaVan.Tests
 
 				Assert.True(form.Visible);
 				Assert.Equal("Dashboard Manager - [Untitled]", form.Text);
-				Assert.Equal(new[] { "Generic Plugin", "Performance Monitor", "Event Log" }, Item(form, "&Insert").Items.Select(i => i.Text));
+				Assert.Equal(new[] { "Performance Monitor", "Event Log" }, Item(form, "&Insert").Items.Select(i => i.Text));
 				Assert.Equal(new bool[6], States(form));
 				Assert.Equal(ElementVisibility.Hidden, Item(form, "&View").Items[0].Visibility);
 				Assert.Equal("ControlDefault", DashboardViewForm.CurrentToolWindowTheme);
@@ -177,7 +184,7 @@ namespace TallaVan.Tests
 		{
 			File.WriteAllText(PluginFile, "<DashboardPlugins />");
 			Form1 form = Open();
-			Assert.Equal(3, Item(form, "&Insert").Items.Count);
+			Assert.Equal(2, Item(form, "&Insert").Items.Count);
 			Assert.Single(DashboardPluginList.Load(PluginFile));
 
 			DashboardPluginList plugins = new DashboardPluginList
@@ -219,16 +226,16 @@ namespace TallaVan.Tests
 		{
 			Form1 form = Open();
 			CreateView(form, "V");
-			Insert(form, "Event Log", "Performance Monitor", "Generic Plugin", "Event Log");
+			Insert(form, "Event Log", "Performance Monitor", "Event Log");
 
 			DockPanel[] panels = Panels(form, 0);
-			Assert.Equal(new[] { "Event Log", "Performance Monitor", "Generic Plugin", "Event Log" }, panels.Select(p => p.Text));
+			Assert.Equal(new[] { "Event Log", "Performance Monitor", "Event Log" }, panels.Select(p => p.Text));
 			Assert.Equal("Event Log|Event log data.|TallaVan.exe|DashboardManager.SampleContent.EventLog|", panels[0].Name);
-			Assert.Equal(new[] { typeof(EventLog), typeof(PerformanceMonitor), typeof(GenericPlugin), typeof(EventLog) }, panels.Select(p => p.Controls[0].GetType()));
+			Assert.Equal(new[] { typeof(EventLog), typeof(PerformanceMonitor), typeof(EventLog) }, panels.Select(p => p.Controls[0].GetType()));
 			Assert.Equal(new Size(150, 150), panels[1].PreferredDockSize);
 
 			// The last insert logged its entry after its list was read: a refresh shows it.
-			Control log = panels[3].Controls[0];
+			Control log = panels[2].Controls[0];
 			Func<int> created = () => Ui.Find<ListView>(log).Single().Items.Cast<ListViewItem>().Count(i => i.SubItems[1].Text == "Item Event Log created.");
 			int before = created();
 			Ui.Click(log.Controls.OfType<System.Windows.Forms.Button>().Single());
@@ -247,17 +254,30 @@ namespace TallaVan.Tests
 			Ui.Pump(1300);
 			Assert.Equal(count, monitor.Samples.Count);
 
-			Control text = DashboardHelper.CreateItemControl(new DashboardItem("G|g|TallaVan.exe|DashboardManager.GenericPlugin.GenericPlugin|Hello"));
+			Control text = DashboardHelper.CreateItemControl(new DashboardItem("G|g|GenericPlugin.dll|DashboardManager.GenericPlugin.GenericPlugin|Hello"));
 			Assert.Equal("Hello", Ui.Find<Label>(text).Single().Text);
 			string page = Path.GetTempFileName();
 			File.WriteAllText(page, "<html><body>Page text</body></html>");
-			Control web = DashboardHelper.CreateItemControl(new DashboardItem("G|g|TallaVan.exe|DashboardManager.GenericPlugin.GenericPlugin|" + new Uri(page)));
+			Control web = DashboardHelper.CreateItemControl(new DashboardItem("G|g|GenericPlugin.dll|DashboardManager.GenericPlugin.GenericPlugin|" + new Uri(page)));
 			WebBrowser browser = Ui.Find<WebBrowser>(web).Single();
 			Ui.Pump(200);
 			Assert.Contains("Page text", browser.Document.Body.InnerHtml);
 			text.Dispose();
 			web.Dispose();
 			File.Delete(page);
+		}
+
+		[Fact]
+		public void TheReadmesGenericPluginEntryListsItsTitleAndInsertsGenericPluginDllShowingItsString()
+		{
+			WriteReadmePlugins();
+			Form1 form = Open();
+			Assert.Equal(new[] { "Team Notes", "Performance Monitor", "Event Log" }, Item(form, "&Insert").Items.Select(i => i.Text));
+			CreateView(form, "V");
+			Insert(form, "Team Notes");
+			DockPanel panel = Panels(form, 0).Single();
+			Assert.Equal("Team Notes|This a multi purpose generic plugin.|GenericPlugin.dll|DashboardManager.GenericPlugin.GenericPlugin|Friday review at ten", panel.Name);
+			Assert.Equal("Friday review at ten", Ui.Find<Label>(panel).Single().Text);
 		}
 
 		[Fact]
@@ -287,11 +307,12 @@ namespace TallaVan.Tests
 		public void SaveAsksForATitleAndOpenRestoresTheViewsTheirPanelsAndContents()
 		{
 			string file = Path.Combine(Ui.Folder, Guid.NewGuid() + ".dbm");
+			WriteReadmePlugins();
 			Form1 form = Open();
 			CreateView(form, "V1");
 			Insert(form, "Event Log", "Performance Monitor");
 			CreateView(form, "V2");
-			Insert(form, "Generic Plugin");
+			Insert(form, "Team Notes");
 			string[] names = Panels(form, 0).Concat(Panels(form, 1)).Select(p => p.Name).ToArray();
 
 			Answer(file, "Ops");
@@ -309,6 +330,7 @@ namespace TallaVan.Tests
 			Assert.Equal(names, Panels(form, 0).Concat(Panels(form, 1)).Select(p => p.Name));
 			Assert.Equal(new[] { typeof(EventLog), typeof(PerformanceMonitor), typeof(GenericPlugin) },
 				Panels(form, 0).Concat(Panels(form, 1)).Select(p => p.Controls[0].GetType()));
+			Assert.Equal("Friday review at ten", Ui.Find<Label>(Panels(form, 1)[0]).Single().Text);
 			Assert.Empty(Directory.GetFiles(".", "XmlTemp*.xml"));
 			File.Delete(file);
 		}
