@@ -1,4 +1,5 @@
 using System;
+using System.Threading;
 using System.Windows.Forms;
 using Telerik.QuickStart.WinControls;
 
@@ -13,6 +14,13 @@ namespace TallaVan.WinControls
 		static void Main()
 		{
 			Application.EnableVisualStyles();
+			// As on .NET, an exception that escapes an event handler shows the exception dialog:
+			// Ignore goes on with the program, Abort exits it.
+			Application.ThreadException += delegate(object sender, ThreadExceptionEventArgs e)
+			{
+				if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+					Application.Exit();
+			};
 			Application.Run(new MainForm(typeof(Program).Assembly));
 		}
 	}
