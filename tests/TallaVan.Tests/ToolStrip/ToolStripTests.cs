@@ -210,6 +210,9 @@ namespace TallaVan.Tests
 				Clipboard.SetImage(new Bitmap(2, 2));
 				Click(strip, paste);
 				Assert.Equal("oneoneone one", text.Text.Replace("\n", ""));
+				Clipboard.Clear();
+				Click(strip, paste);
+				Assert.Equal("oneoneone one", text.Text.Replace("\n", ""));
 			}
 		}
 

@@ -355,7 +355,7 @@ namespace TallaVan.WinControls.ToolStrip.FirstLook
         /// </summary>
         private void radButtonElement17_Click(object sender, EventArgs e)
         {
-            if (Clipboard.GetDataObject().GetDataPresent(DataFormats.Text))
+            if (Clipboard.GetDataObject()?.GetDataPresent(DataFormats.Text) == true)
             {
                 // The user is only asked when text is selected. Answering Yes leaves the selection
                 // in place, and Paste replaces it. Answering No changes SelectionStart before
