@@ -33,6 +33,7 @@ namespace Telerik.QuickStart.WinControls
 			examplesTree.HideSelection = false;
 			examplesTree.Sorted = true;
 			examplesTree.AfterSelect += new TreeViewEventHandler(examplesTree_AfterSelect);
+			examplesTree.NodeMouseClick += new TreeNodeMouseClickEventHandler(examplesTree_NodeMouseClick);
 			examplePanel = new Panel();
 			examplePanel.Dock = DockStyle.Fill;
 			descriptionPanel = new DescriptionPanel();
@@ -119,16 +120,22 @@ namespace Telerik.QuickStart.WinControls
 			{
 				example.Dock = DockStyle.Fill;
 				examplePanel.Controls.Add(example);
-				descriptionPanel.EnableButtons(true, true);
 			}
 			else
-			{
-				descriptionPanel.EnableButtons(false, false);
 				((Form)shown).Show();
-			}
 			CodeViewer viewer = new CodeViewer();
 			viewer.SelectedExample = type.Namespace.Substring(ExamplesNamespace.Length).Replace('.', '/');
 			descriptionPanel.InnerHtml = RenderCode(viewer);
+			// After the code is in the panel, so that nothing holds up the buttons' staggered animation.
+			descriptionPanel.EnableButtons(example != null, example != null);
+		}
+
+		// Mono raises NodeMouseClick before a click changes the selection: a click on the node that is
+		// already selected opens its example again when it is a window (which may have been closed).
+		private void examplesTree_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+		{
+			if (e.Node == examplesTree.SelectedNode && example == null)
+				examplesTree_AfterSelect(sender, new TreeViewEventArgs(e.Node));
 		}
 
 		/// <summary>

@@ -80,6 +80,29 @@ namespace TallaVan.Tests
 		}
 
 		[Fact]
+		public void AClickOnTheSelectedNodeOpensAClosedWindowAgainButDoesNotReloadAHostedExample()
+		{
+			using (MainForm form = Show(typeof(WinControls.Test.Plain.Form1)))
+			{
+				TreeView tree = Ui.Find<TreeView>(form).Single();
+				Action clickSelected = () =>
+				{
+					Rectangle node = tree.SelectedNode.Bounds;
+					Ui.Mouse(tree, "OnMouseDown", node.X + 2, node.Y + 2);
+					Ui.Mouse(tree, "OnMouseUp", node.X + 2, node.Y + 2);
+				};
+				Application.OpenForms.OfType<WinControls.Test.Plain.Form1>().Single().Close();
+				clickSelected();
+				Application.OpenForms.OfType<WinControls.Test.Plain.Form1>().Single().Close();
+
+				Select(form, typeof(WinControls.Test.Hosted.Form1));
+				ExamplesForm shown = form.Example;
+				clickSelected();
+				Assert.Same(shown, form.Example);
+			}
+		}
+
+		[Fact]
 		public void TheThreeButtonsAreEnabledAndEndAtTheirDesignerBoundsAfterTheAnimation()
 		{
 			using (MainForm form = new MainForm(typeof(LoadingNodesForm).Assembly))
