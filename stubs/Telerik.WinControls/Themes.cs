@@ -203,6 +203,13 @@ namespace Telerik.WinControls.RadControlSpy
 			ListControls();
 		}
 
+		// Form.Activate raises Activated only through a window manager; a spy shown again lists afresh here.
+		public new void Activate()
+		{
+			ListControls();
+			base.Activate();
+		}
+
 		void ListControls()
 		{
 			tree.BeginUpdate();

@@ -83,11 +83,16 @@ namespace Mono.WebKit
 			}
 			document = new Document(this, url);
 			document.Write(html);
-			scroll = 0;
 			LoadFinished?.Invoke(this, new LoadFinishedEventArgs(url));
 		}
 
-		internal void Changed() => host?.Invalidate();
+		// New content in the body shows from its top.
+		internal void Changed(bool content = false)
+		{
+			if (content)
+				scroll = 0;
+			host?.Invalidate();
+		}
 
 		// WinForms reloads whenever the control is enabled or disabled (a modal dialog disables its
 		// owner) and drops its Document until LoadFinished; the page stays as it stands, written
@@ -211,7 +216,7 @@ namespace Mono.WebKit
 			{
 				html = value ?? "";
 				Text = ToText(html);
-				browser.Changed();
+				browser.Changed(true);
 			}
 		}
 
