@@ -758,10 +758,13 @@ namespace Telerik.WinControls.Docking
             
             // Index 0 is the primary site and is kept; every other site belongs to a floating
             // container, which is disposed before the site list is rebuilt from the XML. A disposed
-            // site leaves the list, so the list is walked from its end.
+            // site leaves the list, so the list is walked from its end. Its dockables wait among the
+            // primary site's hidden ones first, so they are not disposed and the layout finds them by ID.
             for (int i = dockingSites.Count - 1; i >= 1; i--)
             {
                 FloatContainer container = ((DockSite)dockingSites[i]).Parent as FloatContainer;
+                foreach (IDockable dockable in dockingSites[i].ManagedDockables)
+                    DockingSite.Hide(dockable);
                 if (container != null)
                     container.Dispose();
             }

@@ -350,9 +350,11 @@ namespace TallaVan.Tests
 		}
 
 		[Fact]
-		public void LoadReplacesAndShowsFloatingWindowsOfAShownForm()
+		public void LoadReplacesAndShowsFloatingWindowsOfAShownFormKeepingTheirPanels()
 		{
 			DockThree();
+			TextBox content = new TextBox();
+			b.Controls.Add(content);
 			manager.Float(b);
 			manager.Float(c);
 			Form[] old = { b.FindForm(), c.FindForm() };
@@ -361,7 +363,10 @@ namespace TallaVan.Tests
 			Assert.All(old, f => Assert.True(f.IsDisposed));
 			Assert.Equal(3, manager.DockingSites.Count);
 			Assert.All(manager.DockingSites.Skip(1), s => Assert.True(((Control)s).FindForm().Visible));
-			Assert.Equal(new[] { "A", "B", "C" }, manager.GetManagedDockables().Select(d => d.Text));
+			Assert.Equal(new IDockable[] { a, b, c }, manager.GetManagedDockables());
+			Assert.Equal(DockState.Floating, b.DockState);
+			Assert.Same(b, content.Parent);
+			Assert.False(content.IsDisposed);
 		}
 
 		[Fact]
