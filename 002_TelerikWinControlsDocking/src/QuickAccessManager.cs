@@ -31,10 +31,11 @@ namespace Telerik.WinControls.Docking.Assistance
 				navigator.MoveSelection((Control.ModifierKeys & Keys.Shift) != 0 ? -1 : 1);
 				return true;
 			}
+			// Windows are compared by their top-level forms, as the manager may sit on a nested form.
 			Control target = Control.FromChildHandle(m.HWnd);
-			Form form = target != null ? target.FindForm() : null;
+			Form form = target != null ? target.TopLevelControl as Form : null;
 			Form owner = manager.FindForm();
-			if (!manager.UseQuickNavigator || !manager.Visible || form == null || (form != owner && form.Owner != owner))
+			if (!manager.UseQuickNavigator || !manager.Visible || form == null || (form != manager.TopLevelControl && form.Owner != owner))
 			{
 				return false;
 			}
@@ -131,12 +132,13 @@ namespace Telerik.WinControls.Docking.Assistance
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			if (keyData == Keys.Enter)
+			// Ctrl is still held while the navigator is open, so only the key code is compared.
+			if ((keyData & Keys.KeyCode) == Keys.Enter)
 			{
 				Pick();
 				return true;
 			}
-			if (keyData == Keys.Escape)
+			if ((keyData & Keys.KeyCode) == Keys.Escape)
 			{
 				Close();
 				return true;

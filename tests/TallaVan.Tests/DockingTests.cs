@@ -274,6 +274,53 @@ namespace TallaVan.Tests
 		}
 
 		[Fact]
+		public void CtrlTabInTheOuterFormOpensTheNavigatorOfAManagerOnANestedForm()
+		{
+			Form outer = new Form(), view = new Form { TopLevel = false, Visible = true };
+			TextBox box = new TextBox();
+			outer.Controls.Add(box);
+			outer.Controls.Add(view);
+			view.Controls.Add(manager);
+			forms.Add(outer);
+			outer.Show();
+			manager.PrimarySite.SetDock(a, DockPosition.Left);
+			QuickAccessManager access = new QuickAccessManager(manager);
+			Message inOther = Message.Create(forms[0].Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+			Message inOuter = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+			Ui.Hold(Keys.Control);
+			bool fromOther = access.PreFilterMessage(ref inOther);
+			bool fromOuter = access.PreFilterMessage(ref inOuter);
+			Ui.Hold(Keys.None);
+			access.Dispose();
+			Assert.False(fromOther);
+			Assert.True(fromOuter);
+		}
+
+		[Fact]
+		public void EscapeWithCtrlHeldClosesTheNavigatorAndEnterPicks()
+		{
+			DockThree();
+			manager.Hide(c);
+			QuickAccessManager access = new QuickAccessManager(manager);
+			Message escape = Message.Create(IntPtr.Zero, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+			Message enter = Message.Create(IntPtr.Zero, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+			Ui.Hold(Keys.Control);
+			QuickNavigator navigator = access.ShowNavigator();
+			navigator.MoveSelection(1);
+			navigator.List.PreProcessMessage(ref escape);
+			bool closed = navigator.IsDisposed;
+			DockState afterEscape = c.DockState;
+			navigator = access.ShowNavigator();
+			navigator.MoveSelection(1);
+			navigator.List.PreProcessMessage(ref enter);
+			Ui.Hold(Keys.None);
+			Assert.True(closed);
+			Assert.Equal(DockState.Hidden, afterEscape);
+			Assert.True(navigator.IsDisposed);
+			Assert.Equal(DockState.Docked, c.DockState);
+		}
+
+		[Fact]
 		public void SaveAndLoadRecreateThePanelsInAnEmptyManager()
 		{
 			DockThree();
