@@ -402,7 +402,7 @@ namespace Telerik.WinControls.Docking
 		}
 
 		/// <summary>
-		/// Puts a new document group right of the central area, which keeps its width.
+		/// Puts a new document group right of the central area; with no size of its own it takes half.
 		/// </summary>
 		private BinaryNode<LayoutList> AddDocumentGroup()
 		{
@@ -415,7 +415,7 @@ namespace Telerik.WinControls.Docking
 			}
 			else
 			{
-				Replace(fill, Split(group, fill, DockPosition.Left));
+				Replace(fill, Split(fill, group, DockPosition.Right));
 			}
 			return group;
 		}
@@ -821,9 +821,11 @@ namespace Telerik.WinControls.Docking
 			{
 				return;
 			}
+			// A drag past the end keeps PresenterMinSize; a size of zero or less would mean half.
 			int sign = LeftSized(resizing) ? 1 : -1;
 			(LeftSized(resizing) ? resizing.Left : resizing.Right).Value.PreferredDockSize = new Size(
-				resizeStartSize.Width + sign * (e.X - resizeStart.X), resizeStartSize.Height + sign * (e.Y - resizeStart.Y));
+				Math.Max(presenterMinSize, resizeStartSize.Width + sign * (e.X - resizeStart.X)),
+				Math.Max(presenterMinSize, resizeStartSize.Height + sign * (e.Y - resizeStart.Y)));
 			PerformLayout();
 		}
 

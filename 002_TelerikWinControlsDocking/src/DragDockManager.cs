@@ -81,6 +81,7 @@ namespace Telerik.WinControls.Docking.Assistance
 		{
 			bool found = FindTarget(screen);
 			HideGuides();
+			Size size = found ? HintSize() : Size.Empty;
 			IDockable dockable = dragged;
 			List<IDockable> dockables = window != null ? window.DockingSite.ManagedDockables : new List<IDockable>();
 			dragged = null;
@@ -99,6 +100,10 @@ namespace Telerik.WinControls.Docking.Assistance
 					if (manager.RaiseDockingStateChanging(this, args))
 					{
 						manager.SetDock(d, targetSite, host, position);
+						if (position != DockPosition.Fill)
+						{
+							d.PreferredDockSize = size;
+						}
 						manager.RaiseDockingStateChanged(this, new DockingChangedEventArgs(DockState.Docked));
 					}
 					host = d;
@@ -202,9 +207,8 @@ namespace Telerik.WinControls.Docking.Assistance
 					guides.Add(new DockGuide(position, false));
 				}
 			}
-			Size size = dragged != null ? dragged.PreferredDockSize : window.Size;
-			int width = System.Math.Min(size.Width, hintArea.Width / 2);
-			int height = System.Math.Min(size.Height, hintArea.Height / 2);
+			int width = HintSize().Width;
+			int height = HintSize().Height;
 			Rectangle place = hintArea;
 			switch (targetPosition)
 			{
@@ -233,6 +237,15 @@ namespace Telerik.WinControls.Docking.Assistance
 			{
 				Place(guides[i], GuideBounds(guideArea, i));
 			}
+		}
+
+		/// <summary>
+		/// The size a drop at an edge docks at: the dragged dockable's (or window's), at most half the area.
+		/// </summary>
+		private Size HintSize()
+		{
+			Size size = dragged != null ? dragged.PreferredDockSize : window.Size;
+			return new Size(System.Math.Min(size.Width, hintArea.Width / 2), System.Math.Min(size.Height, hintArea.Height / 2));
 		}
 
 		private void Place(DockGuide guide, Rectangle screen)

@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using RssReader;
 using Telerik.WinControls;
 using Telerik.WinControls.Docking;
+using Telerik.WinControls.Docking.Assistance;
 using Telerik.WinControls.UI;
 using TallaVan.WinControls.DataLayer;
 using Xunit;
@@ -200,6 +201,30 @@ namespace TallaVan.Tests
 			Assert.True(feedsPanel.Visible && postsPanel.Visible);
 			Assert.True(postsPanel.PointToScreen(Point.Empty).Y > feedsPanel.PointToScreen(Point.Empty).Y);
 			Assert.False(Item(Ui.Find<MainFormRibbon>(form).Single().radRibbonBar.RootElement, "Delete Feed").Enabled);
+		}
+
+		[Fact]
+		public void PanelsKeepTheirShareWhenDroppedAtAnEdgeMadeADocumentOrSplitToTheEnd()
+		{
+			Subscribe("alpha.xml");
+			Open(1);
+			DockingManager manager = Ui.Find<DockingManager>(form).Single();
+			Control site = (Control)manager.PrimarySite;
+			DockPanel feedsPanel = (DockPanel)FeedsBox.Parent.Parent, postsPanel = (DockPanel)PostsGrid.Parent.Parent;
+			Rectangle bounds = site.RectangleToScreen(site.ClientRectangle);
+			DragDockManager drag = (DragDockManager)manager.DragManager;
+			drag.Begin(feedsPanel, null);
+			drag.Drop(new Point(bounds.Right - 4, bounds.Y + 100));
+			Assert.Equal(site.Width / 2, feedsPanel.Parent.Width);
+			Assert.True(postsPanel.Parent.Width > site.Width / 3);
+			((DockPresenterControl)postsPanel.Parent).ChangeState(DockState.TabbedDocument);
+			Assert.Equal(DockState.TabbedDocument, postsPanel.DockState);
+			Assert.True(postsPanel.Parent.Width > site.Width / 3);
+			int splitter = feedsPanel.Parent.Right + 1;
+			Ui.Mouse(site, "OnMouseDown", splitter, 100);
+			Ui.Mouse(site, "OnMouseMove", site.Width + 50, 100);
+			Ui.Mouse(site, "OnMouseUp", site.Width + 50, 100);
+			Assert.Equal(manager.PrimarySiteComponent.PresenterMinSize, postsPanel.Parent.Width);
 		}
 
 		[Fact]
