@@ -207,8 +207,9 @@ namespace Telerik.WinControls.Docking.Assistance
 					guides.Add(new DockGuide(position, false));
 				}
 			}
-			int width = HintSize().Width;
-			int height = HintSize().Height;
+			Size size = HintSize();
+			int width = size.Width;
+			int height = size.Height;
 			Rectangle place = hintArea;
 			switch (targetPosition)
 			{
