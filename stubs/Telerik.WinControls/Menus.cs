@@ -39,6 +39,8 @@ namespace Telerik.WinControls.UI
 			};
 			RootElement.Children.Add(column);
 			BackColor = SystemColors.Menu;
+			// A click on a menu leaves the keyboard focus where it was.
+			SetStyle(ControlStyles.Selectable, false);
 		}
 
 		public RadItemCollection Items { get; }
@@ -114,10 +116,18 @@ namespace Telerik.WinControls.UI
 			if (chosen)
 				for (RadDropDownMenu menu = this; menu != null; menu = menu.parent)
 					if (menu.popup != null)
-						menu.popup.Close();
+						Dismiss(menu.popup);
 			base.OnMouseClick(e);
 			if (chosen && ItemClicked != null)
 				ItemClicked(item);
+		}
+
+		// Mono sends every key to the last popup shown until it is dismissed, and Close does not
+		// dismiss it; this hands the keys back to the focused control, as a click outside does.
+		static void Dismiss(ToolStripDropDown popup)
+		{
+			popup.Close();
+			typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.SetValue(popup, false);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
@@ -137,6 +147,7 @@ namespace Telerik.WinControls.UI
 		{
 			RootElement.Children.Add(MenuElement);
 			Dock = DockStyle.Top;
+			SetStyle(ControlStyles.Selectable, false);
 		}
 
 		public RadMenuElement MenuElement { get; } = new RadMenuElement();
