@@ -124,12 +124,7 @@ namespace Telerik.WinControls.UI
 		internal override void OnClick(EventArgs e)
 		{
 			base.OnClick(e);
-			RadControl control = Control;
-			if (!Enabled || Items.Count == 0 || control == null)
-				return;
-			if (dropDown == null)
-				dropDown = new RadDropDownMenu();
-			dropDown.Show(Items, control, new Point(Bounds.Left, Bounds.Bottom));
+			dropDown = RadDropDownMenu.Open(dropDown, this, Items);
 		}
 
 		internal override void PaintContent(Graphics g, RadControl control, Theme theme)

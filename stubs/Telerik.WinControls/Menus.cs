@@ -53,6 +53,20 @@ namespace Telerik.WinControls.UI
 		// Raised after a clicked item's own Click.
 		internal event Action<RadItem> ItemClicked;
 
+		// Opens the items of item in menu, made on first use: below the item, or to its right when the
+		// item stands in a drop-down menu. A disabled item, one without items or one on no control opens
+		// nothing.
+		internal static RadDropDownMenu Open(RadDropDownMenu menu, RadItem item, RadItemCollection items)
+		{
+			RadControl control = item.Control;
+			if (!item.Enabled || items.Count == 0 || control == null)
+				return menu;
+			if (menu == null)
+				menu = new RadDropDownMenu();
+			menu.Show(items, control, control is RadDropDownMenu ? new Point(item.Bounds.Right, item.Bounds.Top) : new Point(item.Bounds.Left, item.Bounds.Bottom));
+			return menu;
+		}
+
 		// Opens the menu holding these items at location, in the coordinates of control.
 		internal void Show(RadItemCollection items, Control control, Point location)
 		{
@@ -227,12 +241,7 @@ namespace Telerik.WinControls.UI
 		internal override void OnClick(EventArgs e)
 		{
 			base.OnClick(e);
-			RadControl control = Control;
-			if (!Enabled || Items.Count == 0 || control == null)
-				return;
-			if (dropDown == null)
-				dropDown = new RadDropDownMenu();
-			dropDown.Show(Items, control, control is RadDropDownMenu ? new Point(Bounds.Right, Bounds.Top) : new Point(Bounds.Left, Bounds.Bottom));
+			dropDown = RadDropDownMenu.Open(dropDown, this, Items);
 		}
 
 		public void Dispose()
