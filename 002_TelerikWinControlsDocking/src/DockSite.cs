@@ -402,7 +402,8 @@ namespace Telerik.WinControls.Docking
 		}
 
 		/// <summary>
-		/// Puts a new document group right of the central area; with no size of its own it takes half.
+		/// Puts a new document group right of the central area, which keeps its preferred size but at
+		/// most half of its bounds; the group takes the rest.
 		/// </summary>
 		private BinaryNode<LayoutList> AddDocumentGroup()
 		{
@@ -415,7 +416,9 @@ namespace Telerik.WinControls.Docking
 			}
 			else
 			{
-				Replace(fill, Split(fill, group, DockPosition.Right));
+				Size size = fill.Value.PreferredDockSize;
+				fill.Value.PreferredDockSize = new Size(Math.Min(size.Width, fill.Value.Bounds.Width / 2), Math.Min(size.Height, fill.Value.Bounds.Height / 2));
+				Replace(fill, Split(group, fill, DockPosition.Left));
 			}
 			return group;
 		}

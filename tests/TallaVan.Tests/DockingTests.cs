@@ -162,6 +162,8 @@ namespace TallaVan.Tests
 				documents[i] = new DocumentPane { Text = "Doc" + i };
 				documents[i].SetDockManager(manager);
 				manager.SetDocument(documents[i]);
+				Assert.Equal(150, Presenter(a).Width);
+				Assert.Equal(154, Presenter(documents[i]).Left);
 			}
 			Assert.Equal(documents, manager.Documents);
 			Assert.Same(documents[2], manager.ActiveDocument);
@@ -182,6 +184,10 @@ namespace TallaVan.Tests
 			manager.CloseDocument(documents[0]);
 			Assert.Empty(manager.Documents);
 			Assert.Equal(new IDockable[] { a }, manager.GetManagedDockables());
+			manager.TdiContainerVisible = true;
+			manager.SetDocument(documents[1]);
+			Assert.Equal(150, Presenter(a).Width);
+			Assert.Equal(154, Presenter(documents[1]).Left);
 		}
 
 		[Fact]

@@ -50,6 +50,20 @@ namespace RssReader
                 selectedRow = e.Row.Selected ? e.Row : null;
                 base.OnRowStateChanged(rowIndex, new DataGridViewRowStateChangedEventArgs(e.Row, DataGridViewElementStates.Selected));
             }
+
+            /// <summary>
+            /// Before a feed is shown the grid has no column, and Mono's paint then throws once the row
+            /// headers and a scroll bar are wider than the grid; a grid that narrow paints its background only.
+            /// </summary>
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                if (ColumnCount == 0 && Width < RowHeadersWidth + SystemInformation.VerticalScrollBarWidth)
+                {
+                    PaintBackground(e.Graphics, e.ClipRectangle, ClientRectangle);
+                    return;
+                }
+                base.OnPaint(e);
+            }
         }
     }
 }

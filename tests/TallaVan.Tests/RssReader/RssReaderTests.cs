@@ -225,6 +225,7 @@ namespace TallaVan.Tests
 			Ui.Mouse(site, "OnMouseMove", site.Width + 50, 100);
 			Ui.Mouse(site, "OnMouseUp", site.Width + 50, 100);
 			Assert.Equal(manager.PrimarySiteComponent.PresenterMinSize, postsPanel.Parent.Width);
+			PostsGrid.DrawToBitmap(new Bitmap(50, 50), new Rectangle(0, 0, 50, 50));
 		}
 
 		[Fact]
