@@ -416,11 +416,18 @@ namespace Telerik.WinControls.Docking
 			}
 			else
 			{
-				Size size = fill.Value.PreferredDockSize;
-				fill.Value.PreferredDockSize = new Size(Math.Min(size.Width, fill.Value.Bounds.Width / 2), Math.Min(size.Height, fill.Value.Bounds.Height / 2));
+				fill.Value.PreferredDockSize = AtMostHalf(fill.Value.PreferredDockSize, fill.Value.Bounds.Size);
 				Replace(fill, Split(group, fill, DockPosition.Left));
 			}
 			return group;
+		}
+
+		/// <summary>
+		/// A side's size in an area it shares: its preferred size, at most half the area.
+		/// </summary>
+		internal static Size AtMostHalf(Size size, Size area)
+		{
+			return new Size(Math.Min(size.Width, area.Width / 2), Math.Min(size.Height, area.Height / 2));
 		}
 
 		#endregion

@@ -245,8 +245,7 @@ namespace Telerik.WinControls.Docking.Assistance
 		/// </summary>
 		private Size HintSize()
 		{
-			Size size = dragged != null ? dragged.PreferredDockSize : window.Size;
-			return new Size(System.Math.Min(size.Width, hintArea.Width / 2), System.Math.Min(size.Height, hintArea.Height / 2));
+			return DockSite.AtMostHalf(dragged != null ? dragged.PreferredDockSize : window.Size, hintArea.Size);
 		}
 
 		private void Place(DockGuide guide, Rectangle screen)
