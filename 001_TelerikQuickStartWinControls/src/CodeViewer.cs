@@ -94,7 +94,7 @@ namespace Telerik.QuickStart.WinControls
 			// The postback reference goes inside a single-quoted JavaScript string, so its single
 			// quotes become double quotes. Its "Description" argument is a placeholder that
 			// displayTabPOSTBACK swaps for the chosen tab name.
-			tabPlaceholder.Controls.Add(new LiteralControl(string.Format(scriptTag, this.Page.ClientScript.GetPostBackEventReference(this, "Description").Replace("'","\""), this.Page.ResolveUrl("~/common/codeviewer.asmx/GetCodeFile"), DefaultTab)));
+			tabPlaceholder.Controls.Add(new LiteralControl(string.Format(scriptTag, this.Page.ClientScript.GetPostBackEventReference(this, "Description").Replace("'","\""), this.Page.ResolveUrl("~/common/codeviewer.asmx/GetCodeFile"), HttpUtility.JavaScriptStringEncode(DefaultTab))));
 
 			HtmlGenericControl ajaxContainer = new HtmlGenericControl("div");
 			ajaxContainer.Attributes.Add("id", "codeViewerAjaxContainer");
@@ -159,9 +159,9 @@ namespace Telerik.QuickStart.WinControls
 					if (DefaultTab == allowedFileFormats[i])
 						tabPlaceholder.Controls.Add(new LiteralControl(String.Format(tabDataDiv, allowedFileFormats[i], tabContent)));
 
-					// Backslashes are doubled because the path sits inside a single-quoted
-					// JavaScript string in the onclick handler.
-					codePlaceholder.Controls.Add(new LiteralControl(String.Format(tabDivAJAX, allowedFileFormats[i], fileName.Replace("\\", "\\\\"))));
+					// The path sits inside a single-quoted JavaScript string in the double-quoted
+					// onclick attribute, so it is encoded for both.
+					codePlaceholder.Controls.Add(new LiteralControl(String.Format(tabDivAJAX, allowedFileFormats[i], HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(fileName)))));
 				}
 				else
 				{
@@ -179,13 +179,16 @@ namespace Telerik.QuickStart.WinControls
 		#region Render & Init
 
 		/// <summary>
-		/// Init and pre-render are run here, right before base rendering, so the tab markup is
-		/// built at render time.
+		/// Init and pre-render are run here, right before base rendering, when the page has not
+		/// run them already, so the tab markup is built once, at render time at the latest.
 		/// </summary>
 		protected override void Render(HtmlTextWriter writer)
 		{
-			OnInit(new EventArgs());
-			OnPreRender(new EventArgs());
+			if (tabPlaceholder == null)
+			{
+				OnInit(new EventArgs());
+				OnPreRender(new EventArgs());
+			}
 			base.Render(writer);
 		}
 

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Telerik.QuickStart.WinControls;
 using Xunit;
@@ -39,6 +41,14 @@ namespace TallaVan.Tests
 			Assert.Equal(places.OrderBy(p => p), places);
 			Assert.Contains("<div style='display:none' id='DescriptionTabContent'><p>About it</p></div>", html);
 			Assert.DoesNotContain("csTabContent", html);
+
+			// A page that runs the control's Init and PreRender itself before rendering it gets the tabs once.
+			CodeViewer hosted = new CodeViewer();
+			hosted.SelectedExample = folder;
+			new System.Web.UI.Page { AppRelativeVirtualPath = "~/CodeViewer.aspx" }.Controls.Add(hosted);
+			foreach (string phase in new[] { "OnInit", "OnPreRender" })
+				typeof(System.Web.UI.Control).GetMethod(phase, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hosted, new object[] { EventArgs.Empty });
+			Assert.Single(Regex.Matches(MainForm.RenderCode(hosted), "id='csTab'"));
 		}
 
 		[Fact]
@@ -47,6 +57,7 @@ namespace TallaVan.Tests
 			string html = Render(Folder("Form1.htm", "Form1.Designer.cs", "Form1.cs"), "cs");
 			Assert.Contains("id='csTabContent'><pre>class A { bool b = 1 &lt; 2; } // Form1.cs</pre>", html);
 			Assert.DoesNotContain("DescriptionTabContent", html);
+			Assert.Contains("displayTabAJAX('Bob\\u0027s tab','')", Render(Folder("Form1.cs"), "Bob's tab"));
 		}
 
 		[Fact]
