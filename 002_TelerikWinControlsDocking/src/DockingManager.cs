@@ -1005,8 +1005,8 @@ namespace Telerik.WinControls.Docking
 
             if (this.ParentForm != null)
             {
-                // This handler is added every time the control is parented to a form;
-                // ParentFormClosed removes only one instance.
+                // Removed first, so a control parented to the same form again holds one handler.
+                this.ParentForm.FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
                 this.ParentForm.FormClosed += new FormClosedEventHandler(this.ParentFormClosed);
             }
         }
@@ -1603,7 +1603,8 @@ namespace Telerik.WinControls.Docking
 				}
 
 				this.AutoHideThemeName = this.themeName;
-				((this.dragManager as DragDockManager).ThemeName) = this.themeName;
+				if (this.dragManager is DragDockManager)
+					((DragDockManager)this.dragManager).ThemeName = this.themeName;
 			}
 		}
 		#endregion
@@ -1659,8 +1660,14 @@ namespace Telerik.WinControls.Docking
 			XmlTextWriter textWriter = new XmlTextWriter(fileName, Encoding.UTF8);
 			XmlDockingManager manager = new XmlDockingManager(this);
 			XmlSerializer serializer = new XmlSerializer(typeof(XmlDockingManager));
-			serializer.Serialize(textWriter, manager);
-			textWriter.Close();
+			try
+			{
+				serializer.Serialize(textWriter, manager);
+			}
+			finally
+			{
+				textWriter.Close();
+			}
 
             // LayoutSaved is raised only after the writer has been closed, so the file is complete
             // when handlers run.
@@ -1675,9 +1682,10 @@ namespace Telerik.WinControls.Docking
 			// A missing file is ignored with no message and no LayoutLoaded event.
 			if (File.Exists(fileName))
 			{
+				XmlTextReader textReader = null;
 				try
 				{	
-					XmlTextReader textReader = new XmlTextReader(fileName);
+					textReader = new XmlTextReader(fileName);
 					// DTD processing is prohibited and no resolver is set, so the document cannot
 					// pull in external entities or files.
 					textReader.DtdProcessing = DtdProcessing.Prohibit;
@@ -1697,8 +1705,11 @@ namespace Telerik.WinControls.Docking
                 }
                 catch
                 {
-                    // Any failure, in parsing or while applying the layout, is reported with a
-                    // message box and not rethrown, so callers cannot detect it.
+                    // A reader left open by a parse failure is closed. Any failure, in parsing or
+                    // while applying the layout, is reported with a message box and not rethrown,
+                    // so callers cannot detect it.
+                    if (textReader != null)
+                        textReader.Close();
                     MessageBox.Show("This file does not contain a valid docking layout structure", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 

@@ -435,6 +435,18 @@ namespace TallaVan.Tests
 			Assert.Empty(manager.GetManagedDockables());
 			Assert.Single(manager.DockingSites);
 			Assert.True(window.IsDisposed);
+
+			// A drag manager of the caller's own takes no theme, and the theme still changes.
+			manager.DragManager = new OwnDragManager();
+			manager.ThemeName = "Sea";
+			Assert.Equal("Sea", manager.ThemeName);
+		}
+
+		private class OwnDragManager : IDragManager
+		{
+			public void Dispose()
+			{
+			}
 		}
 
 		[Fact]
