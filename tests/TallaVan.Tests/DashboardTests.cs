@@ -271,7 +271,10 @@ namespace TallaVan.Tests
 		public void TheReadmesGenericPluginEntryListsItsTitleAndInsertsGenericPluginDllShowingItsString()
 		{
 			WriteReadmePlugins();
-			Form1 form = Open();
+			Form1 form;
+			// A plugin file that another program holds open for reading is read all the same.
+			using (new FileStream(PluginFile, FileMode.Open, FileAccess.Read, FileShare.Read))
+				form = Open();
 			Assert.Equal(new[] { "Team Notes", "Performance Monitor", "Event Log" }, Item(form, "&Insert").Items.Select(i => i.Text));
 			CreateView(form, "V");
 			Insert(form, "Team Notes");
@@ -308,6 +311,7 @@ namespace TallaVan.Tests
 		{
 			string file = Path.Combine(Ui.Folder, Guid.NewGuid() + ".dbm");
 			WriteReadmePlugins();
+			File.WriteAllText(PluginFile, File.ReadAllText(PluginFile).Replace("Friday review at ten", "Revue à dix heures"));
 			Form1 form = Open();
 			CreateView(form, "V1");
 			Insert(form, "Event Log", "Performance Monitor");
@@ -330,8 +334,16 @@ namespace TallaVan.Tests
 			Assert.Equal(names, Panels(form, 0).Concat(Panels(form, 1)).Select(p => p.Name));
 			Assert.Equal(new[] { typeof(EventLog), typeof(PerformanceMonitor), typeof(GenericPlugin) },
 				Panels(form, 0).Concat(Panels(form, 1)).Select(p => p.Controls[0].GetType()));
-			Assert.Equal("Friday review at ten", Ui.Find<Label>(Panels(form, 1)[0]).Single().Text);
+			Assert.Equal("Revue à dix heures", Ui.Find<Label>(Panels(form, 1)[0]).Single().Text);
 			Assert.Empty(Directory.GetFiles(".", "XmlTemp*.xml"));
+
+			// A file that is no dashboard is reported and leaves the open one as it is.
+			File.WriteAllText(file, "not a dashboard");
+			Answer(file);
+			Ui.Click(Item(form, "&File", "&Open Dashboard..."));
+			Assert.Equal(new[] { "There is an error in XML document (1, 1)." }, messages);
+			Assert.Equal("Dashboard Manager - [Ops]", form.Text);
+			Assert.Equal(new[] { "V1", "V2", " " }, Strip(form).Items.Select(t => t.Text));
 			File.Delete(file);
 		}
 
@@ -382,7 +394,8 @@ namespace TallaVan.Tests
 			DashboardItem item = new DashboardItem("Event Log", "i", "TallaVan.exe", "T", "p");
 			Assert.Equal(item.ToString(), new DashboardItem(item.ToString()).ToString());
 			Assert.True(item.Equals(new DashboardItem("Event Log|other|a|b")));
-			Assert.Throws<ArgumentException>(() => item.Equals(null));
+			Assert.False(item.Equals(null));
+			Assert.False(item.Equals("Event Log"));
 			Assert.Throws<IndexOutOfRangeException>(() => new DashboardItem("a|b|c"));
 
 			DashboardManager.Common.Dashboard dashboard = DashboardManager.Common.Dashboard.Load(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dbm"));

@@ -33,7 +33,7 @@ namespace RssReader
             try
             {
                 string fileName = XmlHelper.CreateAppFilename(p_filename);
-                using (FileStream fileStream = new FileStream(fileName, FileMode.Open))
+                using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(Rss));
                     rssClass = (Rss)xmlSerializer.Deserialize(fileStream);
@@ -163,8 +163,14 @@ namespace RssReader
                     try
                     {
                         System.Net.WebRequest imgRequest = System.Net.WebRequest.Create(this.m_url);
-                        System.Net.WebResponse imgResponse = imgRequest.GetResponse();
-                        this.m_image = Image.FromStream(imgResponse.GetResponseStream());
+                        // The image is read from a copy, so the response and its connection
+                        // are released here.
+                        using (System.Net.WebResponse imgResponse = imgRequest.GetResponse())
+                        {
+                            MemoryStream imgData = new MemoryStream();
+                            imgResponse.GetResponseStream().CopyTo(imgData);
+                            this.m_image = Image.FromStream(imgData);
+                        }
                     }
                     catch
                     {

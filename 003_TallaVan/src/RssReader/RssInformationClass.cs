@@ -36,7 +36,7 @@ namespace RssReader
             try
             {
                 string fileName = XmlHelper.CreateAppFilename(p_filename);
-                using (FileStream fileStream = new FileStream(fileName, FileMode.Open))
+                using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                 {
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(RssInformation));
                     rssInformationClass = (RssInformation)xmlSerializer.Deserialize(fileStream);

@@ -25,7 +25,7 @@ namespace RssReader
                 if (VerifyResponse(httpResponse) == ResponseCategories.Success)
                 {
                     Stream stream = httpResponse.GetResponseStream();
-                    using (StreamReader streamReader = new StreamReader(stream, Encoding.Default))
+                    using (StreamReader streamReader = new StreamReader(stream, Encoding.UTF8))
                     {
                         result = streamReader.ReadToEnd();
                     }

@@ -23,7 +23,7 @@ namespace RssReader
             SubscriptionList subscriptionList;
             try
             {
-                using (FileStream fileStream = new FileStream(p_filename, FileMode.Open))
+                using (FileStream fileStream = new FileStream(p_filename, FileMode.Open, FileAccess.Read))
                 {
                     XmlSerializer xmlSerializer = new XmlSerializer(typeof(SubscriptionList));
                     subscriptionList = (SubscriptionList)xmlSerializer.Deserialize(fileStream);

@@ -354,9 +354,12 @@ namespace TallaVan.Tests
 		{
 			MediaPlayerForm form = Open();
 			RadPlayer player = Player(form);
+			Timer seeking = Get<Timer>(form, "seekingTimer");
+			Assert.True(seeking.Enabled);
 			Choose(form, "File", "Exit");
 			Assert.True(form.IsDisposed);
 			Assert.Equal(RadPlayState.Closed, player.CurrentState);
+			Assert.False(seeking.Enabled);
 		}
 
 		[Fact]

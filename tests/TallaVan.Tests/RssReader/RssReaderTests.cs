@@ -29,6 +29,7 @@ namespace TallaVan.Tests
 		private readonly string feeds, cache, directory = Environment.CurrentDirectory, config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
 		private readonly string server;
 		private readonly HttpListener listener = new HttpListener();
+		private readonly ManualResetEvent slowAsked = new ManualResetEvent(false);
 		private ReaderForm form;
 
 		public RssReaderTests()
@@ -88,6 +89,12 @@ namespace TallaVan.Tests
 			}
 			else if (File.Exists(Path.Combine(feeds, name)))
 			{
+				// Answered late, so that the reader is still loading it when the test goes on.
+				if (name == "slow.xml")
+				{
+					slowAsked.Set();
+					Thread.Sleep(2000);
+				}
 				byte[] body = File.ReadAllBytes(Path.Combine(feeds, name));
 				context.Response.ContentLength64 = body.Length;
 				context.Response.OutputStream.Write(body, 0, body.Length);
@@ -237,6 +244,12 @@ namespace TallaVan.Tests
 			Click("Refresh");
 			Assert.Equal(new[] { "Alpha Daily" }, Titles());
 			Assert.Contains("Alpha Daily", File.ReadAllText(Path.Combine(cache, "alpha.xml.cache")));
+
+			// A feed that answers empty keeps its subscription and cached copy.
+			Serve("alpha.xml", "");
+			Click("Refresh");
+			Assert.Equal(new[] { "Alpha Daily" }, Titles());
+			Assert.Equal(new[] { server + "alpha.xml" }, SubscribedUrls());
 		}
 
 		[Fact]
@@ -249,6 +262,18 @@ namespace TallaVan.Tests
 			Subscription added = SubscriptionList.Load("Subscriptions.xml")[1];
 			Assert.Equal(server + "beta.xml", added.SubscriptionUrl);
 			Assert.Contains("Beta News", File.ReadAllText(Path.Combine(cache, added.Filename)));
+		}
+
+		[Fact]
+		public void AddFeedDuringTheStartupLoadWaitsForItAndKeepsTheListsInStep()
+		{
+			Serve("slow.xml", File.ReadAllText(Path.Combine(feeds, "alpha.xml")));
+			Subscribe("slow.xml");
+			Open(0);
+			Assert.True(slowAsked.WaitOne(10000));
+			Assert.Null(AddFeed(server + "beta.xml"));
+			Assert.Equal(new[] { "Alpha News", "Beta News" }, Titles());
+			Assert.Equal(new[] { server + "slow.xml", server + "beta.xml" }, SubscribedUrls());
 		}
 
 		[Fact]
@@ -334,16 +359,25 @@ namespace TallaVan.Tests
 				Assert.Equal(status == 404 ? ResponseCategories.ClientError : ResponseCategories.ServerError, WebHelper.VerifyResponse((HttpWebResponse)error.Response));
 			}
 			Assert.Contains("Alpha News", WebHelper.GetDataFromUrl(server + "302"));
+			Serve("cafe.xml", "<rss>Café</rss>");
+			Assert.Equal("<rss>Café</rss>", WebHelper.GetDataFromUrl(server + "cafe.xml"));
 			Assert.Equal("", WebHelper.GetDataFromUrl(server + "empty.xml"));
 		}
 
 		[Fact]
-		public void AMissingCacheFileGivesAnEmptyFeed()
+		public void AMissingCacheFileGivesAnEmptyFeedAndAChannelImageIsFetchedAtEachLoad()
 		{
 			XmlHelper.CreateAppDirectory();
 			Rss rss = Rss.Load("missing.xml");
 			Assert.Equal("", rss.Channel.Title);
 			Assert.Empty(rss.Channel.ItemList);
+
+			// More loads than the connections kept open to one server; the cache is also held open for reading.
+			new Bitmap(3, 2).Save(Path.Combine(feeds, "logo.png"), System.Drawing.Imaging.ImageFormat.Png);
+			XmlHelper.SaveStringToFile("<rss><channel><title>Logo</title><image><url>" + server + "logo.png</url></image></channel></rss>", "logo.cache");
+			using (new FileStream(Path.Combine(cache, "logo.cache"), FileMode.Open, FileAccess.Read, FileShare.Read))
+				for (int i = 0; i < 3; i++)
+					Assert.Equal(new Size(3, 2), Rss.Load("logo.cache").Channel.Image.Image.Size);
 		}
 
 		[Fact]

@@ -25,7 +25,7 @@ namespace DashboardManager.Common
 			Dashboard dashboard;
 			try
 			{
-				using ( FileStream fs = new FileStream( p_filename, FileMode.Open ) )
+				using ( FileStream fs = new FileStream( p_filename, FileMode.Open, FileAccess.Read ) )
 				{
 					XmlSerializer ser = new XmlSerializer( typeof( Dashboard ) );
 					dashboard = ser.Deserialize( fs ) as Dashboard;

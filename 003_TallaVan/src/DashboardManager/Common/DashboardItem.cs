@@ -130,23 +130,21 @@ namespace DashboardManager.Common
 		}
 
 		/// <summary>
-		/// Equality compares only Text, matching FindByText, but throws rather than returning false
-		/// for null or other types.
+		/// Equality compares only Text, matching FindByText; null or another type is not equal.
 		/// </summary>
 		public override bool Equals( object p_obj )
 		{
 			var tItem = p_obj as DashboardItem;
 			if ( tItem == null )
-				throw new ArgumentException( "Value to compare with is not of type DashboardItem!" );
+				return false;
 
 			return m_text == tItem.Text;
 		}
 
 		public override int GetHashCode()
 		{
-			// The hash uses all fields, so two items equal by Text can have different hashes;
-			// hashed collections may not treat them as equal.
-			return ToString().GetHashCode();
+			// The hash uses Text alone, as Equals does.
+			return m_text.GetHashCode();
 		}
 
 		private string m_text = string.Empty;

@@ -21,7 +21,7 @@ namespace DashboardManager.Common
 			DashboardPluginList pluginList;
 			try
 			{
-				using ( FileStream fs = new FileStream( p_filename, FileMode.Open ) )
+				using ( FileStream fs = new FileStream( p_filename, FileMode.Open, FileAccess.Read ) )
 				{
 					XmlSerializer ser = new XmlSerializer( typeof( DashboardPluginList ) );
 					pluginList = ser.Deserialize( fs ) as DashboardPluginList;

@@ -99,7 +99,7 @@ namespace DashboardManager.UI
 
 			sw.Close();
 
-			return Convert.ToBase64String(UTF8Encoding.Default.GetBytes(sb.ToString()), Base64FormattingOptions.None);
+			return Convert.ToBase64String(UTF8Encoding.UTF8.GetBytes(sb.ToString()), Base64FormattingOptions.None);
 		}
 
 		public void SetBase64LayoutString(string p_base64LayoutString)

@@ -182,7 +182,7 @@ namespace TallaVan.WinControls.Integration.Dashboard
 
             sw.Close();
 
-            string base64String = Convert.ToBase64String(UTF8Encoding.Default.GetBytes(sb.ToString()), Base64FormattingOptions.None);
+            string base64String = Convert.ToBase64String(UTF8Encoding.UTF8.GetBytes(sb.ToString()), Base64FormattingOptions.None);
             
             return base64String;
 
@@ -602,14 +602,24 @@ namespace TallaVan.WinControls.Integration.Dashboard
 
         private void LoadDashboard(string l_filename)
         {
-            // Loading always replaces the current dashboard. Its views are cleared first, and the
+            // A file that cannot be read is reported and leaves the current dashboard as it is.
+            global::DashboardManager.Common.Dashboard dashboard;
+            try
+            {
+                dashboard = global::DashboardManager.Common.Dashboard.Load(l_filename);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
+            // Loading otherwise replaces the current dashboard. Its views are cleared first, and the
             // title becomes "Untitled" until the file's title is applied.
             ClearDashboard();
 
             // suppress drawing, alignment, validation
             this.radTabStrip.SuspendLayout();
-
-            global::DashboardManager.Common.Dashboard dashboard = global::DashboardManager.Common.Dashboard.Load(l_filename);
 
             m_dasboardTitle = dashboard.Title;
             SetFormTitle();

@@ -93,6 +93,7 @@ namespace TallaVan.WinControls.Integration.MediaPlayer
 
 			if (parentForm != null)
 				parentForm.Move -= new EventHandler(Form1_Move);
+			seekingTimer.Dispose();
 			radPlayer1.CloseClip();
 		}
 

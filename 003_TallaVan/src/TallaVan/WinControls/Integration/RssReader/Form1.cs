@@ -20,8 +20,8 @@ namespace TallaVan.WinControls.Integration.RssReader
         private const string STR_SUBSCRIPTIONDOTXML = "Subscriptions.xml";
 
         /// <summary>
-        /// Serializes PopulateSubscriptions so the background load and a ribbon refresh never
-        /// rebuild subscriptionList and rssList at the same time.
+        /// Serializes PopulateSubscriptions and adding a feed so the background load, a ribbon
+        /// refresh and an add never change subscriptionList and rssList at the same time.
         /// </summary>
         private object instanceLock = new object();
 
@@ -123,9 +123,13 @@ namespace TallaVan.WinControls.Integration.RssReader
                 {
                     if (form.ShowDialog() == DialogResult.OK)
                     {
-                        this.AddSubscription(form.FeedUrl);
+                        // Under the lock, so an add during the startup load waits for it to end.
+                        lock (this.instanceLock)
+                        {
+                            this.AddSubscription(form.FeedUrl);
 
-                        this.feedsList.FillList(this.rssList);
+                            this.feedsList.FillList(this.rssList);
+                        }
                         this.postsList.BindPosts(new RssItemList());
 
                         this.mainFormRibbon.radButtonElementDeleteFeed.Enabled = this.feedsList.FeedsBox.SelectedIndex > -1;
@@ -269,13 +273,13 @@ namespace TallaVan.WinControls.Integration.RssReader
                     if (p_reload || !File.Exists(XmlHelper.CreateAppFilename(this.subscriptionList[i].Filename)))
                     {
                         string xmlData = WebHelper.GetDataFromUrl(this.subscriptionList[i].SubscriptionUrl);
-                        // An empty response counts as a failed feed: the subscription is removed
-                        // permanently and saved, not skipped.
+                        // An empty response counts as a failed feed: a subscription with no cached
+                        // copy is removed permanently and saved, not skipped; one with a copy keeps it.
                         if (xmlData.Length > 0)
                         {
                             XmlHelper.SaveStringToFile(xmlData, this.subscriptionList[i].Filename);
                         }
-                        else
+                        else if (!File.Exists(XmlHelper.CreateAppFilename(this.subscriptionList[i].Filename)))
                         {
                             this.subscriptionList.RemoveAt(i);
                             this.subscriptionList.Save(STR_SUBSCRIPTIONDOTXML);

@@ -420,7 +420,7 @@ namespace TallaVan.WinControls.RadTreeView.FirstLook
             radTreeNode9.ForeColor2 = System.Drawing.Color.Empty;
             radTreeNode9.GradientAngle = 0F;
             radTreeNode9.HostedItem = null;
-            radTreeNode9.ImageIndex = 8;
+            radTreeNode9.ImageIndex = 7;
             radTreeNode9.Index = 7;
             radTreeNode9.IsVisible = true;
             radTreeNode9.LabelBounds = new System.Drawing.Rectangle(43, 144, 76, 18);

@@ -20,6 +20,11 @@ namespace TallaVan.WinControls.Integration.CommonFunctionality.Scaling.BubbleBar
                 AnimatedPropertySetting set = new AnimatedPropertySetting(RadElement.ScaleTransformProperty, new SizeF(1, 1)
                 , 5, 30);
                 set.RemoveAfterApply = true;
+                set.AnimationFinished += delegate(object sender, EventArgs ea)
+                {
+                    // As on leaving: full size holds once the animated setting is removed.
+                    element.ScaleTransform = new SizeF(1, 1);
+                };
                 set.ApplyValue(element);
             }
             else
