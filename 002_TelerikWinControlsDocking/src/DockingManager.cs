@@ -40,6 +40,7 @@ namespace Telerik.WinControls.Docking
         private QuickAccessManager accessManager;
 		private string themeName = "";
 		private Form parent;
+		private Form closedForm;
 
         private static readonly object DockingStateChangedEventKey = new object();
 
@@ -1003,12 +1004,12 @@ namespace Telerik.WinControls.Docking
         {
             base.OnParentChanged(e);
 
-            if (this.ParentForm != null)
-            {
-                // Removed first, so a control parented to the same form again holds one handler.
-                this.ParentForm.FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
-                this.ParentForm.FormClosed += new FormClosedEventHandler(this.ParentFormClosed);
-            }
+            // The handler leaves the form the control was on before, so only its current form holds it.
+            if (this.closedForm != null)
+                this.closedForm.FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
+            this.closedForm = this.ParentForm;
+            if (this.closedForm != null)
+                this.closedForm.FormClosed += new FormClosedEventHandler(this.ParentFormClosed);
         }
 
         protected override void OnBackColorChanged(EventArgs e)
@@ -1028,7 +1029,7 @@ namespace Telerik.WinControls.Docking
 
         private void ParentFormClosed(object sender, FormClosedEventArgs e)
         {
-            this.ParentForm.FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
+            ((Form)sender).FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
 
             // The message filter is removed when the form closes, because Application keeps the
             // filter for the life of the message loop otherwise.
