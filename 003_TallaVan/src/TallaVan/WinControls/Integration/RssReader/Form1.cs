@@ -270,7 +270,8 @@ namespace TallaVan.WinControls.Integration.RssReader
                 this.rssList.Clear();
                 for (int i = 0; i < this.subscriptionList.Count; i++)
                 {
-                    if (p_reload || !File.Exists(XmlHelper.CreateAppFilename(this.subscriptionList[i].Filename)))
+                    bool cached = File.Exists(XmlHelper.CreateAppFilename(this.subscriptionList[i].Filename));
+                    if (p_reload || !cached)
                     {
                         string xmlData = WebHelper.GetDataFromUrl(this.subscriptionList[i].SubscriptionUrl);
                         // An empty response counts as a failed feed: a subscription with no cached
@@ -279,7 +280,7 @@ namespace TallaVan.WinControls.Integration.RssReader
                         {
                             XmlHelper.SaveStringToFile(xmlData, this.subscriptionList[i].Filename);
                         }
-                        else if (!File.Exists(XmlHelper.CreateAppFilename(this.subscriptionList[i].Filename)))
+                        else if (!cached)
                         {
                             this.subscriptionList.RemoveAt(i);
                             this.subscriptionList.Save(STR_SUBSCRIPTIONDOTXML);
