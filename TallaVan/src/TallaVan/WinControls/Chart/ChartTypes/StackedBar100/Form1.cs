@@ -66,7 +66,6 @@ namespace TallaVan.WinControls.Chart.ChartTypes.StackedBar100
 
             // Series 1
             series = new ChartSeries();
-            series = new ChartSeries();
             series.DataYColumn = "Potatoes";
             series.Name = "Potatoes";
             series.Appearance.Border.Color = Color.FromArgb(0, 0, 0);
