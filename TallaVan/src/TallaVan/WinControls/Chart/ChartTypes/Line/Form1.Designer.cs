@@ -18,7 +18,6 @@ namespace TallaVan.WinControls.Chart.ChartTypes.Line
 
         #region Windows Form Designer generated code
 
-        #region Windows Form Designer generated code
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
@@ -243,8 +242,6 @@ namespace TallaVan.WinControls.Chart.ChartTypes.Line
             ((System.ComponentModel.ISupportInitialize)(this.radChart1)).EndInit();
             this.ResumeLayout(false);
         }
-
-        #endregion
 
         #endregion
     }

@@ -80,11 +80,11 @@ namespace TallaVan.WinControls.Chart.Functionality.NegativeValues
                 newRow["Time"] = new DateTime(2007, 2, i + 1);
                 // Revenue is i plus 0 to 9 plus a fraction, so 0.0 to 19.0 and never negative. For
                 // example, i = 3 with 4 and 0.56 gives 7.6.
-                newRow["Revenue"] = Math.Round((double)i + rnd.Next(10) + rnd.NextDouble(), 1);
+                newRow["Revenue"] = Math.Round(i + rnd.Next(10) + rnd.NextDouble(), 1);
                 // Next(5, 15) yields 5 to 14, so Cost lies from -14.0 to -4.0 and is always below
                 // zero. For example, Next gives 8 and NextDouble 0.37, so -8 + 0.37 rounds to
                 // -7.6.
-                newRow["Cost"] = Math.Round((double)(-1 * rnd.Next(5, 15)) + rnd.NextDouble(), 1);
+                newRow["Cost"] = Math.Round(-1 * rnd.Next(5, 15) + rnd.NextDouble(), 1);
                 dt.Rows.Add(newRow);
             }
             return dt;
