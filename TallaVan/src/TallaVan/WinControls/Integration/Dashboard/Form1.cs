@@ -182,9 +182,7 @@ namespace TallaVan.WinControls.Integration.Dashboard
 
             sw.Close();
 
-            string base64String = Convert.ToBase64String(UTF8Encoding.UTF8.GetBytes(sb.ToString()), Base64FormattingOptions.None);
-            
-            return base64String;
+            return Convert.ToBase64String(UTF8Encoding.UTF8.GetBytes(sb.ToString()), Base64FormattingOptions.None);
 
         }
 
