@@ -417,7 +417,7 @@ namespace TallaVan.WinControls.Integration.Dashboard
             radMenuItemViewXX.Click += new EventHandler(OnViewContentClick);
         }
 
-        private RadMenuItem CreateNewMenuItem(RadMenuItem p_parentMenu, string p_viewTitle, int p_index)
+        private RadMenuItem CreateNewMenuItem(RadMenuItem p_parentMenu, string p_text, int p_index)
         {
             RadMenuItem menuItem = new RadMenuItem();
             menuItem.AccessibleDescription = "";
@@ -426,7 +426,7 @@ namespace TallaVan.WinControls.Integration.Dashboard
             menuItem.Class = "RadMenuItem";
             menuItem.ParentItem = p_parentMenu;
             menuItem.PopupDirection = Telerik.WinControls.UI.RadDirection.Right;
-            menuItem.Text = p_viewTitle;
+            menuItem.Text = p_text;
             menuItem.ClickMode = Telerik.WinControls.ClickMode.Release;
 
             p_parentMenu.Items.Insert(p_index, menuItem);
