@@ -135,27 +135,27 @@ namespace DashboardManager.Common
 		/// Builds the content control named by the item and fills its parent. Any failure is shown
 		/// in a message box and yields null, so callers must check for null.
 		/// </summary>
-		public static Control CreateItemControl( DashboardItem p_dashbardItem )
+		public static Control CreateItemControl( DashboardItem p_dashboardItem )
 		{
-			if ( p_dashbardItem == null ) throw new ArgumentNullException( "p_dashboardItem" );
+			if ( p_dashboardItem == null ) throw new ArgumentNullException( "p_dashboardItem" );
 
 			Control result = null;
 
 			try
 			{
-				Assembly asm = Assembly.LoadFrom( p_dashbardItem.AssemblyName );
+				Assembly asm = Assembly.LoadFrom( p_dashboardItem.AssemblyName );
 				// TypeName must be a full type name; an unknown name makes GetType return null and
 				// CreateInstance throw, which lands in the catch.
-				Type tContent = asm.GetType( p_dashbardItem.TypeName );
+				Type tContent = asm.GetType( p_dashboardItem.TypeName );
 				result = Activator.CreateInstance( tContent ) as Control;
 				result.Dock = DockStyle.Fill;
 
 				IContentInitializer<string> tInitializer = result as IContentInitializer<string>;
 				// Only content implementing the string initializer gets the parameter, and only
 				// when it is not empty.
-				if ( tInitializer != null && !string.IsNullOrEmpty( p_dashbardItem.InitializerString ) )
+				if ( tInitializer != null && !string.IsNullOrEmpty( p_dashboardItem.InitializerString ) )
 				{
-					tInitializer.InitializeContent( p_dashbardItem.InitializerString );
+					tInitializer.InitializeContent( p_dashboardItem.InitializerString );
 				}
 			}
 			catch ( Exception e )
