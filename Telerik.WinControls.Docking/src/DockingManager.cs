@@ -744,9 +744,8 @@ namespace Telerik.WinControls.Docking
                     // Each element is marked AutoHide before being wrapped in a tab, so its state
                     // is already correct when the group is added to the strip.
                     list[i].DockState = DockState.AutoHide;
-                    // The double cast goes through object because IDockable is not statically a
-                    // Control; a dockable that is not a Control throws here.
-                    group.Tabs.Add(new AutoHideTab((Control)(object)list[i]));
+                    // A dockable that is not a Control throws here.
+                    group.Tabs.Add(new AutoHideTab((Control)list[i]));
                 }
                 groups.Add(group);
                 DockingSite.Focus();
@@ -841,13 +840,13 @@ namespace Telerik.WinControls.Docking
 
                 container.InitializeSite((DockSite)sites[i]);
                 container.DockingSite.LoadState((sites[i] as DockSite).RootNode);
-                ((DockSite)container.DockingSite).RebuildSite();
+                container.DockingSite.RebuildSite();
 
-                if (((DockSite)container.DockingSite).ManagedDockables.Count > 0)
+                if (container.DockingSite.ManagedDockables.Count > 0)
                 {
                     // A floating window takes the preferred float size of its first panel, or
                     // 200x200 when it has none.
-                    size = ((DockSite)container.DockingSite).ManagedDockables[0].PreferredFloatSize;
+                    size = container.DockingSite.ManagedDockables[0].PreferredFloatSize;
                 }
 
                 // Restored floating windows are cascaded from (100, 100) in 20-pixel steps; the
@@ -1624,7 +1623,7 @@ namespace Telerik.WinControls.Docking
                 // Detaching both subtrees and clearing the controls empties the primary site
                 // without disposing it.
                 primary.RootNode.Left = primary.RootNode.Right = null;
-                ((Control)primary).Controls.Clear();
+                primary.Controls.Clear();
             }
 
 
