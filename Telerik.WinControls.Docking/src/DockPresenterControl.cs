@@ -539,8 +539,7 @@ namespace Telerik.WinControls.Docking
 			ContextMenuStrip documents = NewMenu();
 			foreach (IDockable document in LayoutList)
 			{
-				IDockable target = document;
-				AddMenuItem(documents, document.Text, true, document == shown, target.Activate);
+				AddMenuItem(documents, document.Text, true, document == shown, document.Activate);
 			}
 			ShowMenu(documents, ButtonBounds(MenuButton));
 		}
