@@ -17,7 +17,7 @@ namespace Telerik.WinControls.Docking {
 	[ToolboxItem(false)]
     [System.ComponentModel.Designer("System.Windows.Forms.Design.UserControlDocumentDesigner, System.Design, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a", typeof(System.ComponentModel.Design.IRootDesigner))]
 	public class DocumentPane : Panel, IDockable, ISupportDockingInternal, IDraggable, IToolWindowLayoutController, ILayoutController {
-		const int DEFAULT_WIDHT = 100;
+		const int DEFAULT_WIDTH = 100;
 		const int DEFAULT_HEIGHT = 200;
 		private string text = "DockPanel"; 
 		private Guid guid = Guid.NewGuid();
@@ -34,7 +34,7 @@ namespace Telerik.WinControls.Docking {
 			
 			// Preferred sizes start at 100x200 when docked and 150x300 when floating, independent
 			// of the control's own Size.
-			dockSize = new Size(DEFAULT_WIDHT, DEFAULT_HEIGHT);
+			dockSize = new Size(DEFAULT_WIDTH, DEFAULT_HEIGHT);
 			floatSize = new Size(150, 300);
 		}
 

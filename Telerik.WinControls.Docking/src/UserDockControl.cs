@@ -15,7 +15,7 @@ namespace Telerik.WinControls.Docking {
 	[DesignerAttribute(typeof(LayoutElementDesigner))]
 	[ToolboxItem(false)]
 	public class UserDockControl : UserControl, IDockable, ISupportDockingInternal, IDraggable, IToolWindowLayoutController, ILayoutController {
-		const int DEFAULT_WIDHT = 100;
+		const int DEFAULT_WIDTH = 100;
 		const int DEFAULT_HEIGHT = 200;
 		private string description;
 
@@ -77,7 +77,7 @@ namespace Telerik.WinControls.Docking {
 			// sizes below are separate and start at 100x200 and 150x300.
 			InitializeComponent();
 
-			dockSize = new Size(DEFAULT_WIDHT, DEFAULT_HEIGHT);
+			dockSize = new Size(DEFAULT_WIDTH, DEFAULT_HEIGHT);
 			floatSize = new Size(150, 300);
 
 		}
