@@ -1444,10 +1444,10 @@ namespace Telerik.WinControls.Docking
 
                 // Changing TDI chrome needs a layout pass on the primary site for the tab strip
                 // buttons to appear or disappear.
-                Control thisControl = this.PrimarySite as Control;
-                if (thisControl != null)
+                Control primarySite = this.PrimarySite as Control;
+                if (primarySite != null)
                 {
-                    thisControl.PerformLayout();
+                    primarySite.PerformLayout();
                 }
             }
         }
@@ -1470,10 +1470,10 @@ namespace Telerik.WinControls.Docking
             {
                 tdiCloseButtonVisible = value;
 
-                Control thisControl = this.PrimarySite as Control;
-                if (thisControl != null)
+                Control primarySite = this.PrimarySite as Control;
+                if (primarySite != null)
                 {
-                    thisControl.PerformLayout();
+                    primarySite.PerformLayout();
                 }
             }
         }
