@@ -40,7 +40,7 @@ namespace Telerik.WinControls.Docking
         private QuickAccessManager accessManager;
 		private string themeName = "";
 		private Form parent;
-		private Form closedForm;
+		private Form hookedForm;
 
         private static readonly object DockingStateChangedEventKey = new object();
 
@@ -1004,11 +1004,11 @@ namespace Telerik.WinControls.Docking
             base.OnParentChanged(e);
 
             // The handler leaves the form the control was on before, so only its current form holds it.
-            if (this.closedForm != null)
-                this.closedForm.FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
-            this.closedForm = this.ParentForm;
-            if (this.closedForm != null)
-                this.closedForm.FormClosed += new FormClosedEventHandler(this.ParentFormClosed);
+            if (this.hookedForm != null)
+                this.hookedForm.FormClosed -= new FormClosedEventHandler(this.ParentFormClosed);
+            this.hookedForm = this.ParentForm;
+            if (this.hookedForm != null)
+                this.hookedForm.FormClosed += new FormClosedEventHandler(this.ParentFormClosed);
         }
 
         protected override void OnBackColorChanged(EventArgs e)
